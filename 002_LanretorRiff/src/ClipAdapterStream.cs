@@ -1,0 +1,176 @@
+using System;
+using System.IO;
+
+namespace Lanretor.Riff
+{
+    /// <summary>
+    /// Presents the base stream with a region of _count bytes starting at _offsetStart hidden, so
+    /// readers and writers step over it.
+    /// </summary>
+    public class ClipAdapterStream : Stream
+    {
+        private Stream BaseStream { get; }
+
+        private readonly long _offsetStart;
+        private readonly long _offsetEnd;
+        private readonly long _count;
+
+        public ClipAdapterStream(Stream stream, long offset, long count)
+        {
+            if (stream == null)
+            {
+                throw new ArgumentNullException(nameof(stream));
+            }
+
+            BaseStream = stream;
+            _offsetStart = offset;
+            _count = count;
+            // The clipped region is [_offsetStart, _offsetEnd); for offset 44 and count 8 the base
+            // bytes 44 to 51 are hidden.
+            _offsetEnd = _offsetStart + _count;
+        }
+
+        public override int ReadByte()
+        {
+            // Entering the clipped region jumps its whole width forward from the current base
+            // position.
+            if (BaseStream.Position >= _offsetStart && BaseStream.Position < _offsetEnd)
+            {
+                BaseStream.Seek(_offsetEnd - _offsetStart, SeekOrigin.Current);
+            }
+
+            return BaseStream.ReadByte();
+        }
+
+        public override int Read(byte[] buffer, int offset, int count)
+        {
+            if (BaseStream.Position >= _offsetStart && BaseStream.Position < _offsetEnd)
+            {
+                BaseStream.Seek(_offsetEnd - _offsetStart, SeekOrigin.Current);
+                // The skipped width is taken off the requested count, so a read that starts inside
+                // the region returns fewer bytes than asked.
+                count -= (int)(_offsetEnd - _offsetStart);
+            }
+
+            // Caps the read at the clipped Length so it never runs into the bytes that lie beyond
+            // it.
+            if (count + Position > Length)
+            {
+                count = (int)(Length - Position);
+            }
+
+            // A count that the region subtraction drove negative yields 0 bytes instead of a call
+            // with a negative count.
+            return count < 0 ? 0 : BaseStream.Read(buffer, offset, count);
+        }
+
+        public override void Flush() => BaseStream.Flush();
+
+        public override long Seek(long offset, SeekOrigin origin)
+        {
+            var position = BaseStream.Position;
+            if (origin == SeekOrigin.Begin)
+            {
+                position = offset;
+            }
+            else if (origin == SeekOrigin.End)
+            {
+                // Positions measured from the end are taken relative to the last byte (Length -
+                // 1), not to Length.
+                position = Length - 1 + offset;
+            }
+            else
+            {
+                position += offset;
+            }
+
+            // A target that lands inside the region is moved past it by the clipped width.
+            if (position > 0 && position >= _offsetStart && position < _offsetEnd)
+            {
+                position += _count;
+            }
+
+            // The result is clamped so the base stream is never sought past its own end.
+            position = Math.Min(position, BaseStream.Length);
+
+            return BaseStream.Seek(position, SeekOrigin.Begin);
+        }
+
+        /// <summary>
+        /// The clipped bytes are added back so the base stream keeps room for the hidden region.
+        /// </summary>
+        public override void SetLength(long value) => BaseStream.SetLength(value + _count);
+
+        public override void WriteByte(byte value)
+        {
+            if (BaseStream.Position >= _offsetStart && BaseStream.Position < _offsetEnd)
+            {
+                // Writes skip only to the end of the region from where they stand, not by its full
+                // width.
+                BaseStream.Seek(_offsetEnd - BaseStream.Position, SeekOrigin.Current);
+            }
+
+            BaseStream.WriteByte(value);
+        }
+
+        public override void Write(byte[] buffer, int offset, int count)
+        {
+            if (BaseStream.Position >= _offsetStart && BaseStream.Position < _offsetEnd)
+            {
+                var seek = _offsetEnd - BaseStream.Position;
+                BaseStream.Seek(seek, SeekOrigin.Current);
+                // Bytes of the buffer that fall over the region are dropped, and the write
+                // continues past it; when nothing is left it returns without writing.
+                count -= (int)seek;
+
+                offset += (int)seek;
+
+                if (count <= 0)
+                {
+                    return;
+                }
+            }
+
+            BaseStream.Write(buffer, offset, count);
+        }
+
+        public override bool CanRead => BaseStream.CanRead;
+
+        public override bool CanSeek => BaseStream.CanSeek;
+
+        public override bool CanWrite => BaseStream.CanWrite;
+
+        /// <summary>
+        /// The visible length excludes the clipped bytes.
+        /// </summary>
+        public override long Length => BaseStream.Length - _count;
+
+        public override long Position
+        {
+            get
+            {
+                var position = BaseStream.Position;
+                // Base positions at or after the region start are shifted back by the clipped
+                // width; position 0 is never shifted.
+                if (position > 0 && position >= _offsetStart)
+                {
+                    position -= _count;
+                }
+
+                return position;
+            }
+            set
+            {
+                var position = value;
+                // This mirrors the getter, so a visible position maps back to a base position past
+                // the region.
+                if (position > 0 && position >= _offsetStart)
+                {
+                    position += _count;
+                }
+
+                BaseStream.Position = position;
+            }
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System.CodeDom.Compiler;
+using System.Configuration;
+
+namespace Lanretor.DeviceLink.Properties;
+
+[GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "17.12.0.0")]
+internal sealed class Settings : ApplicationSettingsBase
+{
+    private static Settings defaultInstance = (Settings)Synchronized(new Settings());
+
+    public static Settings Default
+    {
+        get
+        {
+            return defaultInstance;
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System.Linq;
+using System.Management;
+
+namespace Lanretor.DeviceLink.Server.Middleware.Devices
+{
+    public static class ManagementBaseObjectExtensions
+    {
+        /// <summary>
+        /// Returns null when the property is absent or its value is null; SingleOrDefault keeps
+        /// this from throwing on a missing name.
+        /// </summary>
+        public static string GetPropertyToString(this ManagementBaseObject item, string name)
+        {
+            var value = item.Properties.Cast<PropertyData>().SingleOrDefault(p => p.Name == name)?.Value?.ToString();
+
+            return value;
+        }
+    }
+}

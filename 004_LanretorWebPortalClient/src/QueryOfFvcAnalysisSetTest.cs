@@ -1,0 +1,18 @@
+#nullable enable
+
+using System = global::System;
+
+namespace Lanretor.WebPortal.Client {
+    /// <summary>
+    /// ODATA query result for FvcAnalysisSetTest entities
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.1.0.0 (NJsonSchema v11.0.2.0 (Newtonsoft.Json v13.0.0.0))")]
+    public class QueryOfFvcAnalysisSetTest
+    {
+        [Newtonsoft.Json.JsonProperty("value", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public System.Collections.Generic.ICollection<FvcAnalysisSetTest>? Value { get; set; }
+
+        [Newtonsoft.Json.JsonProperty("@odata.count", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public int Count { get; set; }
+    }
+}
