@@ -49,7 +49,7 @@ namespace Lanretor.Enumerations
  
             // Fields come in declaration order, so with duplicate names the first declared member
             // wins.
-            foreach (var field in type.GetFields())
+            foreach (var field in type.GetFields(BindingFlags.Public | BindingFlags.Static))
             {
                 var attribute = Attribute.GetCustomAttribute(field, typeof(TAttribute)) as TAttribute;
                 // Members without the attribute still match on their field name, so lookups never
@@ -79,7 +79,7 @@ namespace Lanretor.Enumerations
                 throw new InvalidOperationException();
             }
  
-            foreach (var field in type.GetFields())
+            foreach (var field in type.GetFields(BindingFlags.Public | BindingFlags.Static))
             {
                 // The same fallback applies: unannotated members match on their field name instead
                 // of an external code.

@@ -52,6 +52,11 @@ namespace Lanretor.Riff
                 count -= (int)(_offsetEnd - _offsetStart);
             }
 
+            // A read that starts before the region stops at its start; the next read steps over it.
+            else if (BaseStream.Position < _offsetStart && BaseStream.Position + count > _offsetStart)
+            {
+                count = (int)(_offsetStart - BaseStream.Position);
+            }
             // Caps the read at the clipped Length so it never runs into the bytes that lie beyond
             // it.
             if (count + Position > Length)
@@ -68,7 +73,7 @@ namespace Lanretor.Riff
 
         public override long Seek(long offset, SeekOrigin origin)
         {
-            var position = BaseStream.Position;
+            var position = Position;
             if (origin == SeekOrigin.Begin)
             {
                 position = offset;
@@ -84,8 +89,9 @@ namespace Lanretor.Riff
                 position += offset;
             }
 
-            // A target that lands inside the region is moved past it by the clipped width.
-            if (position > 0 && position >= _offsetStart && position < _offsetEnd)
+            // A visible target at or after the region start maps past it by the clipped width, as
+            // the Position setter maps it.
+            if (position > 0 && position >= _offsetStart)
             {
                 position += _count;
             }
@@ -93,7 +99,8 @@ namespace Lanretor.Riff
             // The result is clamped so the base stream is never sought past its own end.
             position = Math.Min(position, BaseStream.Length);
 
-            return BaseStream.Seek(position, SeekOrigin.Begin);
+            BaseStream.Seek(position, SeekOrigin.Begin);
+            return Position;
         }
 
         /// <summary>

@@ -66,6 +66,11 @@ namespace Lanretor.Riff
                 }
             }
             
+            // A read that starts before the overlay stops at its start; the next read serves it.
+            else if (Position < _offsetStart && Position + count > _offsetStart)
+            {
+                count = (int)(_offsetStart - Position);
+            }
             return BaseStream.Read(buffer, offset, count);
         }
 

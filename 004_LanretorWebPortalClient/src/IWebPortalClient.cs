@@ -1,5 +1,3 @@
-using System = global::System;
-
 #pragma warning disable 108 // Disable "CS0108 '{derivedDto}.ToJson()' hides inherited member '{dtoBase}.ToJson()'. Use the new keyword if hiding was intended."
 #pragma warning disable 114 // Disable "CS0114 'RaiseErrorJSON.Type' hides inherited member 'Error.Type'. To make the current member override that implementation, add the override keyword. Otherwise add the new keyword."
 #pragma warning disable 472 // Disable "CS0472 The result of the expression is always 'false' since a value of type 'Int32' is never equal to 'null' of type 'Int32?'
@@ -15,6 +13,8 @@ using System = global::System;
 
 namespace Lanretor.WebPortal.Client
 {
+    using System = global::System;
+
     #pragma warning disable 1591
     #pragma warning restore 1591
 
@@ -847,7 +847,7 @@ namespace Lanretor.WebPortal.Client
 
         /// <returns>Success</returns>
         /// <exception cref="ApiException">A server side error occurred.</exception>
-        System.Threading.Tasks.Task<Lanretor.WebPortal.Examples.Api.Dto.File> GetFileAsync(System.Guid key, string select = null, string expand = null, System.Threading.CancellationToken cancellationToken = default);
+        System.Threading.Tasks.Task<File> GetFileAsync(System.Guid key, string select = null, string expand = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>Success</returns>
         /// <exception cref="ApiException">A server side error occurred.</exception>

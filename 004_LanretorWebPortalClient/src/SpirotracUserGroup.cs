@@ -1,8 +1,8 @@
 #nullable enable
 
-using System = global::System;
-
 namespace Lanretor.WebPortal.Client {
+    using System = global::System;
+
     /// <summary>
     /// DTO class for representing SpirotracUserGroup entities
     /// </summary>

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
-using Lanretor.Vcd.Utilities;
 
 namespace Lanretor.Vcd.Models
 {

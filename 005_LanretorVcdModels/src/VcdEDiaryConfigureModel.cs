@@ -3,7 +3,6 @@ using System.Collections.ObjectModel;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
-using Lanretor.Vcd.Utilities;
 
 namespace Lanretor.Vcd.Models
 {

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using Newtonsoft.Json;
 using Lanretor.Enumerations;
 using Lanretor.Vcd.Interfaces;
-using Lanretor.Vcd.Utilities;
 
 namespace Lanretor.Vcd.Models
 {

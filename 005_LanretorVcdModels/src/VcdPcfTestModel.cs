@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using Lanretor.Vcd.Interfaces;
 using Newtonsoft.Json;
-using Lanretor.Vcd.Converters;
 using System.ComponentModel.DataAnnotations;
 using Lanretor.Vcd.Enums;
 

@@ -2,8 +2,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
-using Lanretor.Vcd.Properties;
-using Lanretor.Vcd.Validators;
 
 namespace Lanretor.Vcd.Models
 {

@@ -2,8 +2,6 @@ using System;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
-using Lanretor.Vcd.Properties;
-using Lanretor.Vcd.Validators;
 using Lanretor.Vcd.Interfaces;
 using System.Collections.ObjectModel;
 

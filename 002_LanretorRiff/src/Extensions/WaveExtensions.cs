@@ -97,10 +97,10 @@ namespace Lanretor.Riff.Extensions
         /// <param name="range">The range.</param>
         public static void RemoveOutsideSamples(this WaveReader waveReader, Stream stream, Range range)
         {
-            // The output header is sized by the count the range gives between 0 and the input's
-            // sample count, since only those frames are written.
+            // The output header is sized by the count the range gives between 1 and the input's
+            // sample count: frames are tested by CurrentSample, which counts from 1 once read.
             using (var waveWriter = new WaveWriter(stream, waveReader.Encoding,
-                range.PositiveSamlesCountBetween(0, (int) waveReader.Samples), waveReader.Channels,
+                range.PositiveSamlesCountBetween(1, (int) waveReader.Samples), waveReader.Channels,
                 waveReader.SampleRate, waveReader.BitRate, waveReader.Format))
             {
                 while (waveReader.CurrentSample < waveReader.Samples)
@@ -189,12 +189,11 @@ namespace Lanretor.Riff.Extensions
 
                 using (var fileStream = File.Create(Path.Combine(splitDir, combindedFileName)))
                 {
-                    // Whole pieces get maxSamples frames. The last partial piece gets the fraction
-                    // times maxSamples, for example 0.2676 × 441,000, which is about 118,000
-                    // frames.
+                    // Whole pieces get maxSamples frames. The last partial piece gets the frames
+                    // that remain, for example 1,000,000 - 2 × 441,000 = 118,000 frames.
                     var samples = split <= calculation
                         ? maxSamples
-                        : (long) ((calculation - Math.Truncate(calculation))*maxSamples);
+                        : waveReader.Samples - (split - 1)*maxSamples;
 
                     // Pieces are always plain RIFF, whatever the input format was. leaveOpen is
                     // true because the enclosing using closes the file.

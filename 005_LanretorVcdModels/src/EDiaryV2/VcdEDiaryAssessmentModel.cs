@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using Newtonsoft.Json;
 using Lanretor.Vcd.Interfaces;
 using Lanretor.Vcd.Enums;
-using Lanretor.Vcd.Models.EDiaryV1.Attributes;
 
 namespace Lanretor.Vcd.Models.EDiaryV2
 {

@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using Lanretor.Vcd.Interfaces;
-using Lanretor.Vcd.Models.EDiaryV1.Attributes;
 
 namespace Lanretor.Vcd.Models.EDiaryV2
 {

@@ -1,0 +1,9 @@
+namespace Lanretor.Vcd.Interfaces
+{
+    /// <summary>
+    /// Marks an ECG test.
+    /// </summary>
+    public interface IEcgTestModel
+    {
+    }
+}

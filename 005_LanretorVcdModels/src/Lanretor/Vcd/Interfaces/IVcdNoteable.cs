@@ -1,0 +1,9 @@
+namespace Lanretor.Vcd.Interfaces
+{
+    /// <summary>
+    /// Marks a model that carries notes.
+    /// </summary>
+    public interface IVcdNoteable
+    {
+    }
+}
