@@ -35,16 +35,12 @@ namespace Lanretor.Vcd.Models
         [JsonProperty(PropertyName = "occurred", NullValueHandling = NullValueHandling.Ignore)]
         public string OccurredRaw { get; set; }
 
-        /// <summary>
-        /// Setting this uses the default DateTimeOffset string, not the ISO form used by the alert
-        /// and compliance models, so the stored text depends on the current culture.
-        /// </summary>
         [XmlIgnore]
         [JsonIgnore]
         public DateTimeOffset Occurred
         {
             get => OccurredRaw.ToDateTimeOffset();
-            set => OccurredRaw = value.ToString();
+            set => OccurredRaw = value.ToIsoString();
         }
 
         /// <summary>

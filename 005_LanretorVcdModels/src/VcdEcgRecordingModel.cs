@@ -94,12 +94,9 @@ namespace Lanretor.Vcd.Models
         [JsonProperty(PropertyName = "repCycles", NullValueHandling = NullValueHandling.Ignore)]
         public VcdEcgRepCyclesModel RepCycles { get; set; }
 
-        /// <summary>
-        /// Only the id and index are set; the occurred argument is not stored on the model.
-        /// </summary>
         public static VcdEcgRecordingModel Create(Guid testId, DateTimeOffset occurred, int index)
         {
-            return new VcdEcgRecordingModel {Id = testId, Index = index};
+            return new VcdEcgRecordingModel {Id = testId, Occurred = occurred, Index = index};
         }
     }
 }

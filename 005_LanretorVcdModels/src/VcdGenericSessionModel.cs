@@ -36,9 +36,7 @@ namespace Lanretor.Vcd.Models
 		public Guid? SubjectId
 		{
 			get => SubjectIdRaw?.ToGuid();
-			// Guid? ToString gives an empty string for null, so assigning null stores "" and not
-			// null.
-			set => SubjectIdRaw = value.ToString();
+			set => SubjectIdRaw = value?.ToString();
 		}
 
 		[XmlAttribute(AttributeName = "visitId")]
@@ -51,7 +49,7 @@ namespace Lanretor.Vcd.Models
 		public Guid? VisitId
 		{
 			get => VisitIdRaw?.ToGuid();
-			set => VisitIdRaw = value.ToString();
+			set => VisitIdRaw = value?.ToString();
 		}
 
 		[XmlElement("occurred")]

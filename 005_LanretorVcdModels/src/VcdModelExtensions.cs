@@ -220,12 +220,9 @@ namespace Lanretor.Vcd.Models
             return model.EcgSessions != null && model.EcgSessions.Any();
         }
 
-        /// <summary>
-        /// Tests OverreadResolutions, not a session collection, despite the method name.
-        /// </summary>
         public static bool ContainsOverreadSessions(this VcdModel model)
         {
-            return model.OverreadResolutions != null && model.OverreadResolutions.Any();
+            return model.OverreadSessions != null && model.OverreadSessions.Any();
         }
 
         #endregion
