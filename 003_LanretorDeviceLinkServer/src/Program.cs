@@ -269,6 +269,7 @@ namespace Lanretor.DeviceLink.Server
                     { "AllowedOrigins", "https://*.portal.example;https://*.clinical.example" },
                     { "UpdateUrl", "https://updates.clinical.example" },
                     { "UpdatesEnabled", "true" },
+                    { "P230DeviceUrl", "http://192.168.19.63:8080" },
                 });
             // A broken or unreadable settings file is ignored here, and the built-in defaults
             // above remain in effect.
@@ -276,10 +277,10 @@ namespace Lanretor.DeviceLink.Server
             return settings.Build();
         }
 
-        private static ITextFileLoggerProvider Logging(IApplication application, IConfiguration configuration)
+        private static ITextFileLoggerProvider Logging(Wrappers.IApplication application, IConfiguration configuration)
             => new TextFileLoggerProvider(application);
 
-        private static void Server(IApplication application,
+        private static void Server(Wrappers.IApplication application,
                                    IConfiguration configuration,
                                    ITextFileLoggerProvider logging,
                                    ITray tray)

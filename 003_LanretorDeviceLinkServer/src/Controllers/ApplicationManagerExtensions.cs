@@ -46,7 +46,8 @@ namespace Lanretor.DeviceLink.Server.Controllers
                 Id = applicationId,
                 Name = applicationInstance.Name,
                 Version = applicationInstance.Version,
-                IsLaunched = applicationInstance.IsLaunched
+                IsLaunched = applicationInstance.IsLaunched,
+                Commands = commands
             };
         }
 

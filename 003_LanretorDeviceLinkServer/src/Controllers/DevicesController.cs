@@ -51,7 +51,7 @@ public sealed class DevicesController(
     Description = "Device command successful")]
   [SwaggerResponse(HttpStatusCode.BadRequest, typeof(object),
     Description = "One or more inputs are invalid")]
-  [SwaggerResponse(HttpStatusCode.NotFound,
+  [SwaggerResponse(HttpStatusCode.NotFound, null,
     Description = "Device was not found")]
   [HttpPost("api/v1/devices/{deviceId}/{command}")]
   public async Task<IActionResult> DeviceCommand(

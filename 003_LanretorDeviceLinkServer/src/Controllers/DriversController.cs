@@ -40,9 +40,9 @@ public sealed class DriversController(
     get;
   } = settingsSnapshot.Value;
 
-  [SwaggerResponse(HttpStatusCode.OK,
+  [SwaggerResponse(HttpStatusCode.OK, null,
     Description = "Install of drivers was successful")]
-  [SwaggerResponse(HttpStatusCode.InternalServerError,
+  [SwaggerResponse(HttpStatusCode.InternalServerError, null,
     Description = "Install of drivers failed")]
   [HttpPost("api/v1/drivers/install")]
   public IActionResult Install()

@@ -88,7 +88,7 @@ public sealed class LogsController(
     return Ok(logs.ToArray());
   }
   
-  [SwaggerResponse(HttpStatusCode.OK,
+  [SwaggerResponse(HttpStatusCode.OK, null,
     Description = "Cleared logs")]
   [HttpGet("api/v1/logs/clear")]
   public IActionResult LogsClear()
@@ -100,7 +100,7 @@ public sealed class LogsController(
 
   [SwaggerResponse(HttpStatusCode.OK, typeof(IEnumerable<Event>),
     Description = "Events a log contains")]
-  [SwaggerResponse(HttpStatusCode.NotFound,
+  [SwaggerResponse(HttpStatusCode.NotFound, null,
     Description = "Log not found")]
   [HttpGet("api/v1/logs/{id}/events")]
   public IActionResult LogEvents([FromRoute] string id)
@@ -119,9 +119,9 @@ public sealed class LogsController(
     return Ok(events.ToArray()); 
   }
 
-  [SwaggerResponse(HttpStatusCode.OK,
+  [SwaggerResponse(HttpStatusCode.OK, null,
     Description = "Download the log as a text file")]
-  [SwaggerResponse(HttpStatusCode.NotFound,
+  [SwaggerResponse(HttpStatusCode.NotFound, null,
     Description = "Log not found")]
   [HttpGet("api/v1/logs/{id}/download")]
   public IActionResult LogDownload([FromRoute] string id)
@@ -140,9 +140,9 @@ public sealed class LogsController(
     return File(stream, "text/plain; charset=utf-8", log.Id + ".txt");
   }
 
-  [SwaggerResponse(HttpStatusCode.OK,
+  [SwaggerResponse(HttpStatusCode.OK, null,
     Description = "Open the log as a text file")]
-  [SwaggerResponse(HttpStatusCode.NotFound,
+  [SwaggerResponse(HttpStatusCode.NotFound, null,
     Description = "Log not found")]
   [HttpGet("api/v1/logs/{id}/open")]
   public IActionResult LogOpen([FromRoute] string id)

@@ -48,7 +48,7 @@ public sealed class SettingsController : BaseController
     {
         // File.Delete does not throw when the file is absent, so restoring twice in a row still
         // returns OK.
-        File.Delete(SettingsPath);
+        System.IO.File.Delete(SettingsPath);
 
         // Gives the options system a moment to notice the deleted file before the client reads
         // settings again.
@@ -72,7 +72,7 @@ public sealed class SettingsController : BaseController
 
         // FileMode.Create truncates any existing file; FileShare.Read lets the configuration
         // reader open it during the write.
-        using (FileStream stream = File.Open(SettingsPath, FileMode.Create, FileAccess.Write, FileShare.Read))
+        using (FileStream stream = System.IO.File.Open(SettingsPath, FileMode.Create, FileAccess.Write, FileShare.Read))
         using (StreamWriter writer = new StreamWriter(stream))
         {
             writer.Write(json);

@@ -1,7 +1,6 @@
 using System;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
-using System.Windows.Forms;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using Lanretor.DeviceLink.Server.Middleware.Applications;

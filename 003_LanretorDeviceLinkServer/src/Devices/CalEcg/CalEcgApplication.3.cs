@@ -4,8 +4,6 @@ using System.Dynamic;
 using System.Net.Http;
 using System.Security.Cryptography.X509Certificates;
 using Lanretor.DeviceLink.Server.Middleware.Applications;
-using Lanretor.DeviceLink.Server.Middleware.Specimens;
-using Lanretor.DeviceLink.Server.Middleware.Sql;
 using static System.Net.Mime.MediaTypeNames;
 
 namespace Lanretor.DeviceLink.Server.Devices.CalEcg

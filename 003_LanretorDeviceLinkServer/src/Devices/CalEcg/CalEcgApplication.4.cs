@@ -1,7 +1,6 @@
 using System.Reflection;
 
 using Lanretor.DeviceLink.Server.Devices.CalEcg.Models;
-using Lanretor.DeviceLink.Server.Devices.CalEcg.Responses;
 using Lanretor.DeviceLink.Server.Middleware.Applications;
 using Lanretor.DeviceLink.Server.Middleware.Devices;
 using Lanretor.DeviceLink.Server.Middleware.Logging;

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 
 using System.Threading.Tasks;
 using System.IO;
-using Lanretor.DeviceLink.Server.Configuration;
 using Lanretor.DeviceLink.Server.Middleware.Applications;
 
 namespace Lanretor.DeviceLink.Server.Devices.CalEcg

@@ -1,6 +1,5 @@
 #region
 
-using System.Windows.Forms;
 using Microsoft.AspNetCore.Http;
 using Microsoft.CSharp.RuntimeBinder;
 using NSwag;
@@ -9,10 +8,6 @@ using System.Runtime.InteropServices;
 using System.Text;
 using Lanretor.DeviceLink.Server.Middleware;
 using Lanretor.DeviceLink.Server.Middleware.Applications;
-using Lanretor.DeviceLink.Server.Services.Interfaces;
-using Lanretor.DeviceLink.Server.Utils;
-using Lanretor.WebPortal.Client.Models.LogApi.ApiRequestResponse.Log;
-using Lanretor.WebPortal.Client.Models.LogApi;
 using Exception = System.Exception;
 
 #endregion

@@ -1,4 +1,3 @@
-using System.Management;
 using System.Text.RegularExpressions;
 
 using Microsoft.Extensions.Logging;
@@ -119,7 +118,7 @@ namespace Lanretor.DeviceLink.Server.Devices.CalEcg
         {
             // The '!' only quiets the compiler. If CreateInstance hasn't run, or CloseApplication
             // has cleared the field, the dynamic call fails at runtime.
-            return await OpenEcgFile(hl7Base64String, Instance!);
+            return await OpenHl7Ecg(hl7Base64String, Instance!);
         }
 
         /// <summary>
@@ -130,7 +129,7 @@ namespace Lanretor.DeviceLink.Server.Devices.CalEcg
         public async Task<int> OpenComparisonEcg(string hl7Base64String)
         {
             // Needs CreateComparisonInstance to have run since the last CloseApplication.
-            return await OpenEcgFile(hl7Base64String, ComparisonInstance!);
+            return await OpenHl7Ecg(hl7Base64String, ComparisonInstance!);
         }
 
         /// <summary>
@@ -141,14 +140,14 @@ namespace Lanretor.DeviceLink.Server.Devices.CalEcg
         public async Task<int> OpenSecondComparisonEcg(string hl7Base64String)
         {
             // Needs CreateSecondComparisonInstance to have run since the last CloseApplication.
-            return await OpenEcgFile(hl7Base64String, SecondComparisonInstance!);
+            return await OpenHl7Ecg(hl7Base64String, SecondComparisonInstance!);
         }
 
         /// <summary>
         /// Open an HL7 ECG Base64 string in the CalECG application with the given automation instance.
         /// </summary>
         /// <returns>The return value of the OpenHL7ECG(HL7Base64String) CalECG automation method 0 means error, 1 means success.</returns>
-        private async Task<int> OpenEcgFile(string fullFileName, dynamic calECGInstance)
+        private async Task<int> OpenHl7Ecg(string fullFileName, dynamic calECGInstance)
         {
             // The result is cast to int, so a non-numeric return from the automation object throws
             // instead of being returned.

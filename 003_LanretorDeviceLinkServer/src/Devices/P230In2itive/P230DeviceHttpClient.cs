@@ -3,8 +3,10 @@ using System;
 using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
+using Microsoft.Extensions.Options;
 using Lanretor.DeviceLink.Server.Cryptography;
 using Lanretor.DeviceLink.Server.Devices.P230In2itive.Models;
+using Lanretor.DeviceLink.Server.Models;
 using Lanretor.Vcd.Enums;
 using Lanretor.Vcd.Helpers;
 using Lanretor.Vcd.Models;
@@ -12,8 +14,8 @@ using Lanretor.Vcd.Models;
 namespace Lanretor.DeviceLink.Server.Devices.P230In2itive
 {
     /// <summary>
-    /// HTTP client for the networked spirometer at one fixed base address; responses to GET are
-    /// decrypted JSON.
+    /// HTTP client for the networked spirometer at the address of the P230DeviceUrl setting;
+    /// responses to GET are decrypted JSON.
     /// </summary>
     public class P230DeviceHttpClient
     {
@@ -21,17 +23,17 @@ namespace Lanretor.DeviceLink.Server.Devices.P230In2itive
 
         private JsonSerializer JsonSerializer { get; set; }
 
-        public P230DeviceHttpClient(JsonSerializer jsonSerializer)
+        public P230DeviceHttpClient(JsonSerializer jsonSerializer, IOptions<Settings> settings)
         {
             JsonSerializer = jsonSerializer;
 
             Client = new HttpClient() 
             {
-                BaseAddress = new Uri("http://192.168.19.63:8080")
+                BaseAddress = new Uri(settings.Value.P230DeviceUrl)
             };
 
             // The Host header is added explicitly alongside the base address.
-            Client.DefaultRequestHeaders.Add("Host",  "192.168.19.63:8080");
+            Client.DefaultRequestHeaders.Add("Host",  Client.BaseAddress.Authority);
         }
 
         public async Task<T> GetAsync<T>(Uri uri, string messageFormat, CancellationToken cancellationToken = default) where T : class

@@ -2,10 +2,7 @@ using Microsoft.Extensions.Logging;
 using System.Security.Cryptography;
 using Lanretor.DeviceLink.Server.Devices.Generic.Models;
 using Lanretor.DeviceLink.Server.Devices.P230In2itive.Models;
-using Lanretor.DeviceLink.Server.Devices.Serial;
 using Lanretor.DeviceLink.Server.Middleware.Devices;
-using Lanretor.DeviceLink.Server.Middleware.Devices.Events;
-using Lanretor.DeviceLink.Server.Middleware.Model.Session;
 using Lanretor.Vcd.Models;
 using Lanretor.WebPortal.Client;
 

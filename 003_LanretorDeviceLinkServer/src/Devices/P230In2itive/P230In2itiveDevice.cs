@@ -4,6 +4,7 @@ using System.Globalization;
 using System.IO;
 using System.Net.Http;
 using System.Threading.Tasks;
+using Polly;
 using Lanretor.DeviceLink.Server.Controllers;
 using Lanretor.DeviceLink.Server.Devices.Generic.Models;
 using Lanretor.DeviceLink.Server.Devices.P230In2itive.Models;

@@ -706,7 +706,7 @@ namespace Lanretor.DeviceLink.Server.Devices.StatStripXpress2
                 responseBuffer, 
                 0, 
                 responseBuffer.Length,
-                responseTimeoutMilliseconds: responseDelay
+                executionDelay: responseDelay
             );
 
             // Resize response

@@ -33,7 +33,7 @@ namespace Lanretor.DeviceLink.Server.Middleware.Devices
         /// <summary>
         /// Interval is in milliseconds, so the poll runs every two seconds.
         /// </summary>
-        private Timer Poller { get; } = new Timer(PollingInterval);
+        private System.Timers.Timer Poller { get; } = new System.Timers.Timer(PollingInterval);
 
         private IDictionary<string, (Guid externalCode, IDevice? data)> Devices { get; } = new ConcurrentDictionary<string, (Guid, IDevice?)>();
 
