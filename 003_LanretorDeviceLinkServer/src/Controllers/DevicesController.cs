@@ -159,9 +159,9 @@ public sealed class DevicesController(
         return Ok();
       }
 
-      // Remaining async methods return Task<T>; Result is read through dynamic because T is only
-      // known at runtime.
-      if (method.IsAsync())
+      // Remaining methods that return Task<T>, declared async or not; Result is read through
+      // dynamic because T is only known at runtime.
+      if (typeof(Task).IsAssignableFrom(method.ReturnType))
       {
         var task = (Task)method.Invoke(device, forwardedParameters)!;
         await task;

@@ -45,6 +45,19 @@ public sealed class LogsController(
       })
       .OrderByDescending(l => l.Id);
 
+  /// <summary>
+  /// A copy of the log as it stands, since the current log may grow while it is being sent.
+  /// </summary>
+  static Stream Snapshot(Log log)
+  {
+    using var file = System.IO.File.Open(log.Path, FileMode.Open,
+      FileAccess.Read, FileShare.ReadWrite);
+    var stream = new MemoryStream();
+    file.CopyTo(stream);
+    stream.Position = 0;
+    return stream;
+  }
+
   IEnumerable<Event> GetLogEvents(Log log)
   {
     // FileShare.ReadWrite lets the file open while the logger still holds it for writing.
@@ -134,8 +147,7 @@ public sealed class LogsController(
     }
 
     // The stream is not disposed here; FileResult disposes it after the response is written.
-    var stream = System.IO.File.Open(log.Path, FileMode.Open,
-      FileAccess.Read, FileShare.ReadWrite);
+    var stream = Snapshot(log);
 
     return File(stream, "text/plain; charset=utf-8", log.Id + ".txt");
   }
@@ -155,8 +167,7 @@ public sealed class LogsController(
       return NotFound();
     }
 
-    var stream = System.IO.File.Open(log.Path, FileMode.Open,
-      FileAccess.Read, FileShare.ReadWrite);
+    var stream = Snapshot(log);
 
     // No download name is given, so the browser is free to show the text inline.
     return File(stream, "text/plain; charset=utf-8");

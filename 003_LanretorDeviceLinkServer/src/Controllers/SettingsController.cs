@@ -71,7 +71,8 @@ public sealed class SettingsController : BaseController
         });
 
         // FileMode.Create truncates any existing file; FileShare.Read lets the configuration
-        // reader open it during the write.
+        // reader open it during the write. The folder is made on the first save.
+        Directory.CreateDirectory(Path.GetDirectoryName(SettingsPath));
         using (FileStream stream = System.IO.File.Open(SettingsPath, FileMode.Create, FileAccess.Write, FileShare.Read))
         using (StreamWriter writer = new StreamWriter(stream))
         {

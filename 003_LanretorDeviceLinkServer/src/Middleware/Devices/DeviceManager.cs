@@ -48,8 +48,20 @@ namespace Lanretor.DeviceLink.Server.Middleware.Devices
             Providers = providers;
 
             // Refresh runs on a thread-pool thread, so Devices is a concurrent dictionary shared
-            // with API callers.
-            Poller.Elapsed += (sender, e) => Refresh();
+            // with API callers. A pass that fails is logged and the poller started again, so one
+            // fault does not end discovery.
+            Poller.Elapsed += (sender, e) =>
+            {
+                try
+                {
+                    Refresh();
+                }
+                catch (Exception exception)
+                {
+                    Logger.LogError(exception, "Device poll failed");
+                    Poller.Start();
+                }
+            };
 
             Poller.Start();
         }

@@ -13,7 +13,7 @@ public sealed class ApiExceptionHandler(IProblemDetailsService problemDetailsSer
     {
         var status = exception switch
         {
-            ArgumentException or DeviceApiException => StatusCodes.Status400BadRequest,
+            ArgumentException or DeviceApiException or Newtonsoft.Json.JsonException => StatusCodes.Status400BadRequest,
             InvalidOperationException => StatusCodes.Status409Conflict,
             NotSupportedException => StatusCodes.Status501NotImplemented,
             BadGatewayException or HttpRequestException => StatusCodes.Status502BadGateway,

@@ -23,8 +23,8 @@ namespace Lanretor.DeviceLink.Server.Middleware.Devices.Windows
                 var description = item.GetPropertyToString("Name");
 
                 // Takes the first COMn in the name, so a name like "USB Serial (COM12)" gives port
-                // COM12.
-                var result = Regex.Match(description, @"COM\d+");
+                // COM12; an entity without a name has none.
+                var result = Regex.Match(description ?? string.Empty, @"COM\d+");
 
                 var port = result.Value;
 

@@ -1,0 +1,167 @@
+using System.Net;
+using System.Text.Json.Nodes;
+
+namespace Lanretor.Tests;
+
+public class ServerTests(DevelopmentServer fixture) : IClassFixture<DevelopmentServer>
+{
+    private ServerProcess Server => fixture.Server;
+
+    private async Task<string> CreateSimulator(string deviceType)
+    {
+        var known = (await Server.GetJson("api/v1/devices")).AsArray().Select(d => d!["id"]!.GetValue<string>()).ToHashSet();
+        var created = await Server.Post($"api/v1/simulators/{deviceType}/create");
+        Assert.Equal(HttpStatusCode.OK, created.StatusCode);
+
+        string id = null;
+        ServerProcess.Eventually(() =>
+        {
+            id = Server.GetJson("api/v1/devices").Result.AsArray()
+                .Where(d => d!["type"]!.GetValue<string>() == deviceType)
+                .Select(d => d!["id"]!.GetValue<string>())
+                .FirstOrDefault(d => !known.Contains(d));
+            return id != null;
+        }, TimeSpan.FromSeconds(10), $"no {deviceType} simulator was listed");
+        return id;
+    }
+
+    private async Task<JsonNode> Command(string device, string command, string body = null)
+    {
+        var response = await Server.Post($"api/v1/devices/{device}/{command}", body);
+        var text = await response.Content.ReadAsStringAsync();
+        Assert.True(response.StatusCode == HttpStatusCode.OK, $"{command}: {response.StatusCode} {text}");
+        return text.Length == 0 ? null : JsonNode.Parse(text);
+    }
+
+    [Fact]
+    public async Task AboutDescribesTheServiceAndTheMachine()
+    {
+        var about = await Server.GetJson("api/v1/about");
+
+        Assert.Equal("DeviceLink", about["serviceName"]!.GetValue<string>());
+        Assert.Equal("Lanretor", about["vendor"]!.GetValue<string>());
+        Assert.Equal("1.0.0", about["version"]!.GetValue<string>());
+        Assert.Equal("Development", about["environment"]!.GetValue<string>());
+        Assert.Equal(Environment.MachineName, about["machineName"]!.GetValue<string>());
+        Assert.False(about["isUpdatePending"]!.GetValue<bool>());
+        Assert.True(File.Exists(Path.Combine(about["installationPath"]!.GetValue<string>(), "Lanretor.DeviceLink.Server.dll")));
+    }
+
+    [Fact]
+    public async Task ReferenceListsDeviceTypesAndStatuses()
+    {
+        var types = (await Server.GetJson("api/v1/reference/deviceTypes")).AsArray();
+        var statuses = (await Server.GetJson("api/v1/reference/deviceStatuses")).AsArray();
+
+        var statStrip = types.Single(t => t!["id"]!.GetValue<string>() == "DT_STATSTRIP_XPRESS_2")!;
+        Assert.Equal("Nova Biomedical", statStrip["vendor"]!.GetValue<string>());
+        Assert.Contains(types, t => t!["id"]!.GetValue<string>() == "DT_P230_EDIARY");
+        Assert.Equal(new[] { "DS_READY", "DS_BUSY", "DS_ERROR", "DS_UPDATING", "DS_OFFLINE", "DS_INITIALIZING" },
+            statuses.Select(s => s!["id"]!.GetValue<string>()));
+    }
+
+    [Fact]
+    public async Task StatStripSimulatorAnswersEachCommand()
+    {
+        var device = await CreateSimulator("DT_STATSTRIP_XPRESS_2");
+        var listed = (await Server.GetJson("api/v1/devices")).AsArray().Single(d => d!["id"]!.GetValue<string>() == device)!;
+        Assert.Equal(("987654321012", "DS_READY", "Simulator"), (listed["serial"]!.GetValue<string>(), listed["status"]!.GetValue<string>(), listed["connection"]!.GetValue<string>()));
+
+        Assert.True((await Command(device, "SetResultsCount", "14"))!["isSuccess"]!.GetValue<bool>());
+        var results = (await Command(device, "getresults"))!.AsArray();
+        Assert.Equal(14, results.Count);
+        Assert.Equal("999", results[0]!["resultValue"]!.GetValue<string>());
+        Assert.True(results.Select(r => r!["testTime"]!.GetValue<DateTimeOffset>()).SequenceEqual(results.Select(r => r!["testTime"]!.GetValue<DateTimeOffset>()).Order()));
+        Assert.True(Math.Abs(((await Command(device, "GetDateTime"))!["dateTime"]!.GetValue<DateTimeOffset>() - DateTimeOffset.Now).TotalMinutes) < 1);
+        Assert.True((await Command(device, "ConfigureDateTime", """{"dateTime":"2024-09-07T13:40:00+01:00"}"""))!["isSuccess"]!.GetValue<bool>());
+        var settings = (await Command(device, "GetSettings"))!;
+        Assert.Equal("987654321012", settings["monitorId"]!.GetValue<string>());
+        Assert.True((await Command(device, "ConfigureSettings", settings.ToJsonString()))!["isSuccess"]!.GetValue<bool>());
+        Assert.True((await Command(device, "ClearResults"))!["isSuccess"]!.GetValue<bool>());
+    }
+
+    [Fact]
+    public async Task P230SimulatorCommandsComeBackAsTheirResults()
+    {
+        var device = await CreateSimulator("DT_P230_EDIARY");
+        var listed = (await Server.GetJson("api/v1/devices")).AsArray().Single(d => d!["id"]!.GetValue<string>() == device)!;
+        Assert.Equal(new[] { "Restart", "Reset" }, listed["commands"]!.AsArray().Select(c => c!["name"]!.GetValue<string>()));
+
+        // These return Task<T> without being declared async.
+        Assert.Equal(new JsonObject().ToJsonString(), (await Command(device, "DeviceIdentification"))!.ToJsonString());
+        Assert.Equal(new JsonObject().ToJsonString(), (await Command(device, "GetSubject"))!.ToJsonString());
+        Assert.Equal(Guid.Empty, (await Command(device, "GetSession"))!["id"]!.GetValue<Guid>());
+        var vcd = $$"""{"_id":"{{Guid.NewGuid()}}","_version":"3"}""";
+        Assert.Equal(JsonNode.Parse(vcd)!.ToJsonString(), (await Command(device, "ConfigurationUpdate", vcd))!.ToJsonString());
+        Assert.Null((await Command(device, "ApplicationUpdate", "\"UEsDBA==\""))!["_id"]);
+
+        foreach (var command in new[] { "Restart", "Reset", "RestartWithWait", "ClearMemory" })
+        {
+            Assert.Null(await Command(device, command));
+        }
+        Assert.Null(await Command(device, "SetAuthenticationKey", "\"key\""));
+    }
+
+    [Fact]
+    public async Task UnknownTargetsAndBadBodiesAreRefused()
+    {
+        var device = await CreateSimulator("DT_STATSTRIP_XPRESS_2");
+
+        Assert.Equal(HttpStatusCode.NotFound, (await Server.Post($"api/v1/devices/{Guid.NewGuid()}/GetResults")).StatusCode);
+        Assert.Equal(HttpStatusCode.NotFound, (await Server.Post($"api/v1/devices/{device}/Dispose")).StatusCode);
+
+        var invalid = await Server.Post($"api/v1/devices/{device}/ConfigureSettings", "{}");
+        Assert.Equal(HttpStatusCode.BadRequest, invalid.StatusCode);
+        var problem = JsonNode.Parse(await invalid.Content.ReadAsStringAsync())!;
+        Assert.NotNull(problem["errors"]!["MonitorId"]);
+
+        var unreadable = await Server.Post($"api/v1/devices/{device}/SetResultsCount", "{\"count\":2}");
+        Assert.Equal(HttpStatusCode.BadRequest, unreadable.StatusCode);
+        Assert.Equal("application/problem+json", unreadable.Content.Headers.ContentType!.MediaType);
+    }
+
+    [Fact]
+    public async Task LogsHoldWhatTheProgramLogged()
+    {
+        await CreateSimulator("DT_STATSTRIP_XPRESS_2");
+
+        var logs = (await Server.GetJson("api/v1/logs")).AsArray();
+        var current = logs.Single(l => l!["isCurrent"]!.GetValue<bool>())!;
+        var id = current["id"]!.GetValue<string>();
+        Assert.StartsWith(Path.Combine(Server.Home, "tmp", "Lanretor", "DeviceLink"), current["path"]!.GetValue<string>());
+
+        var events = (await Server.GetJson($"api/v1/logs/{id}/events")).AsArray();
+        var connected = events.Last(e => e!["code"]!.GetValue<int>() == 1001 && e["category"]!.GetValue<string>().EndsWith(".DeviceManager"))!;
+        Assert.Equal("Information", connected["level"]!.GetValue<string>());
+        Assert.Contains("StatStripXpress2Simulator", connected["details"]!.GetValue<string>());
+        Assert.Equal("Lanretor.DeviceLink.Server.Middleware.Devices.DeviceManager", connected["category"]!.GetValue<string>());
+        Assert.True(Math.Abs((connected["raised"]!.GetValue<DateTimeOffset>() - DateTimeOffset.Now).TotalMinutes) < 5);
+
+        var download = await Server.Client.GetAsync($"api/v1/logs/{id}/download");
+        Assert.Equal("attachment", download.Content.Headers.ContentDisposition!.DispositionType);
+        Assert.Equal($"{id}.txt", download.Content.Headers.ContentDisposition.FileName);
+        var opened = await Server.Client.GetAsync($"api/v1/logs/{id}/open");
+        Assert.Null(opened.Content.Headers.ContentDisposition);
+        var text = await opened.Content.ReadAsStringAsync();
+        Assert.StartsWith("Symbol\tLevel\tRaised\tCode\tDetails\tCategory", text);
+        Assert.Contains("StatStripXpress2Simulator", text);
+        Assert.Equal(HttpStatusCode.NotFound, (await Server.Client.GetAsync("api/v1/logs/none/events")).StatusCode);
+
+        (await Server.Client.GetAsync("api/v1/logs/clear")).EnsureSuccessStatusCode();
+        Assert.DoesNotContain((await Server.GetJson($"api/v1/logs/{id}/events")).AsArray(), e => e!["details"]!.GetValue<string>().Contains("StatStripXpress2Simulator"));
+        Assert.Equal(id, Assert.Single((await Server.GetJson("api/v1/logs")).AsArray())!["id"]!.GetValue<string>());
+    }
+
+    [Fact]
+    public async Task OpenApiDocumentAndSwaggerUiAreServed()
+    {
+        var document = await Server.GetJson("swagger/v1/swagger.json");
+        Assert.Equal("Device Link API", document["info"]!["title"]!.GetValue<string>());
+        var paths = document["paths"]!.AsObject().Select(p => p.Key).ToArray();
+        Assert.Contains("/api/v1/devices/{deviceId}/{command}", paths);
+        Assert.Equal(paths.Order(), paths);
+
+        var ui = await Server.Client.GetAsync("swagger/index.html");
+        Assert.Equal(HttpStatusCode.OK, ui.StatusCode);
+    }
+}
