@@ -41,12 +41,12 @@ public sealed class SerialPortMessenger(SerialPort port) : IConcurrentPortMessen
     public async Task<int> SendAsync(byte[] requestBuffer, int requestOffset, int requestCount, byte[] responseBuffer, int responseOffset, int responseCount, int executionDelay)
     {
         await Exchange.WaitAsync();
+        var received = 0;
         try
         {
             Port.DiscardInBuffer();
             Port.Write(requestBuffer, requestOffset, requestCount);
 
-            var received = 0;
             var clock = Stopwatch.StartNew();
             while (received < responseCount && clock.ElapsedMilliseconds < executionDelay)
             {
@@ -65,7 +65,7 @@ public sealed class SerialPortMessenger(SerialPort port) : IConcurrentPortMessen
         }
         catch (Exception exception) when (exception is TimeoutException or InvalidOperationException or System.IO.IOException)
         {
-            return 0;
+            return received;
         }
         finally
         {

@@ -28,7 +28,7 @@ public static class UpdateManagerExtensions
             return false;
         }
 
-        return updateManager.IsUpdatePendingRestart || await updateManager.CheckForUpdatesAsync() != null;
+        return updateManager.UpdatePendingRestart != null || await updateManager.CheckForUpdatesAsync() != null;
     }
 
     /// <summary>
