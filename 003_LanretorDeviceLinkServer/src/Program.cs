@@ -152,8 +152,8 @@ namespace Lanretor.DeviceLink.Server
                 })
                 .Run();
 
-            // Server only builds and starts the host without awaiting it, so this catch sees
-            // failures thrown while building, not faults after RunAsync has begun.
+            // Server builds the host and starts it, so this catch sees failures thrown while
+            // building or starting, such as a ServiceUrl that cannot be bound.
             try
             {
                 var logging = Logging(application, configuration);
@@ -373,7 +373,6 @@ namespace Lanretor.DeviceLink.Server
                     })
                     .UseStartup<Startup>())
                 .Build()
-                .RunAsync()
-                .ContinueWith((task) => { throw task.Exception; }, TaskContinuationOptions.OnlyOnFaulted);
+                .Start();
     }
 }

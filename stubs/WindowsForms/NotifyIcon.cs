@@ -1,6 +1,8 @@
-// Stand-in for Windows Forms' NotifyIcon: a balloon is written to standard output, and actions
-// read by Application.Run raise the icon's and its menu's handlers.
+// Stand-in for Windows Forms' NotifyIcon: a balloon, and each icon the tray shows (by the start of
+// its SHA-256), is written to standard output, and actions read by Application.Run raise the
+// icon's and its menu's handlers.
 using System.Drawing;
+using System.Security.Cryptography;
 
 namespace System.Windows.Forms;
 
@@ -16,7 +18,19 @@ public sealed class NotifyIcon : IDisposable
 {
     private static readonly List<NotifyIcon> icons = [];
 
-    public Icon Icon { get; set; }
+    private Icon icon;
+
+    public Icon Icon
+    {
+        get => icon;
+        set
+        {
+            icon = value;
+            using var bytes = new MemoryStream();
+            value?.Save(bytes);
+            Console.WriteLine($"[{Text}] icon {Convert.ToHexStringLower(SHA256.HashData(bytes.ToArray()))[..12]}");
+        }
+    }
 
     public string Text { get; set; }
 

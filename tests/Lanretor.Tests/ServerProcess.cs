@@ -23,23 +23,30 @@ public sealed class ServerProcess : IDisposable
 
     public HttpClient Client { get; }
 
-    public ServerProcess(string environment, Action<ServerProcess> prepare = null)
+    public ServerProcess(string environment, Action<ServerProcess> prepare = null, bool waitUntilServing = true, params string[] args)
     {
         Home = Directory.CreateTempSubdirectory("devicelink-").FullName;
         Directory.CreateDirectory(Path.Combine(Home, "tmp"));
         Url = $"http://127.0.0.1:{FreePort()}";
+        ProgramFolder = Path.GetDirectoryName(ServerAssembly)!;
+        Environment["HOME"] = Home;
+        Environment["TMPDIR"] = Path.Combine(Home, "tmp");
+        Environment["PATH"] = string.Join(Path.PathSeparator, Path.Combine(Root, "stubs", "pnputil"), Path.Combine(Root, "stubs", "browser"), System.Environment.GetEnvironmentVariable("PATH"));
         WriteSettings(new JsonObject { ["ServiceUrl"] = Url, ["Environment"] = environment, ["LogLevel"] = "Debug" });
         prepare?.Invoke(this);
 
-        var start = new ProcessStartInfo("dotnet", [ServerAssembly])
+        // Started through its own executable, as an installed program is.
+        var start = new ProcessStartInfo(Path.Combine(ProgramFolder, "Lanretor.DeviceLink.Server"), args)
         {
             RedirectStandardInput = true,
             RedirectStandardOutput = true,
             RedirectStandardError = true,
             WorkingDirectory = Home,
         };
-        start.Environment["HOME"] = Home;
-        start.Environment["TMPDIR"] = Path.Combine(Home, "tmp");
+        foreach (var (name, value) in Environment)
+        {
+            start.Environment[name] = value;
+        }
         process = Process.Start(start)!;
         process.OutputDataReceived += (_, e) => { if (e.Data != null) lock (output) output.Add(e.Data); };
         process.ErrorDataReceived += (_, e) => { if (e.Data != null) lock (output) output.Add(e.Data); };
@@ -47,7 +54,56 @@ public sealed class ServerProcess : IDisposable
         process.BeginErrorReadLine();
 
         Client = new HttpClient { BaseAddress = new Uri(Url), Timeout = TimeSpan.FromSeconds(30) };
-        Eventually(() => Client.GetAsync("api/v1/about").Result.IsSuccessStatusCode, TimeSpan.FromSeconds(60), "the program did not answer");
+        if (waitUntilServing)
+        {
+            Eventually(() => Client.GetAsync("api/v1/about").Result.IsSuccessStatusCode, TimeSpan.FromSeconds(60), "the program did not answer");
+        }
+    }
+
+    /// <summary>
+    /// The folder the program runs from; a test may point it at a copy of its own.
+    /// </summary>
+    public string ProgramFolder { get; set; }
+
+    public Dictionary<string, string> Environment { get; } = [];
+
+    /// <summary>
+    /// Runs the program from a copy of its build output, so that files can be put beside it.
+    /// </summary>
+    public void UseCopyOfProgram()
+    {
+        var copy = Path.Combine(Home, "program");
+        foreach (var file in Directory.EnumerateFiles(ProgramFolder, "*", SearchOption.AllDirectories))
+        {
+            var target = Path.Combine(copy, Path.GetRelativePath(ProgramFolder, file));
+            Directory.CreateDirectory(Path.GetDirectoryName(target)!);
+            File.Copy(file, target);
+        }
+        ProgramFolder = copy;
+    }
+
+    /// <summary>
+    /// Makes the program look installed at version 1.0.0: Velopack's TestVelopackLocator takes
+    /// the installer's place, set up by the test's startup hook in the program's process.
+    /// </summary>
+    public void LookInstalled(string updateFeed)
+    {
+        Environment["DOTNET_STARTUP_HOOKS"] = typeof(StartupHook).Assembly.Location;
+        Environment[StartupHook.InstallVariable] = Path.Combine(Home, "install");
+        Directory.CreateDirectory(Path.Combine(Home, "install", "packages"));
+        File.WriteAllText(StartupHook.UpdateExe(Path.Combine(Home, "install")), "#!/usr/bin/env bash\necho \"$@\" >> \"$(dirname \"$0\")/update.log\"\n");
+        File.SetUnixFileMode(StartupHook.UpdateExe(Path.Combine(Home, "install")), UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
+        var settings = JsonNode.Parse(File.ReadAllText(SettingsPath))!.AsObject();
+        settings["UpdateUrl"] = updateFeed;
+        WriteSettings(settings);
+    }
+
+    public int WaitForExit(TimeSpan timeout)
+    {
+        Assert.True(process.WaitForExit(timeout), "the program did not end");
+        // Lets the output read so far reach the handlers; a restarted instance may hold the pipe.
+        Task.Run(() => process.WaitForExit()).Wait(TimeSpan.FromSeconds(2));
+        return process.ExitCode;
     }
 
     public string[] Output
@@ -98,12 +154,29 @@ public sealed class ServerProcess : IDisposable
     public void Dispose()
     {
         Client.Dispose();
+
+        // A program that restarted itself runs on under another process id, holding this one's
+        // output, so every process of this home goes.
+        foreach (var other in Directory.EnumerateDirectories("/proc").Select(Path.GetFileName).Where(p => p!.All(char.IsDigit)))
+        {
+            try
+            {
+                if (File.ReadAllText($"/proc/{other}/environ").Split('\0').Contains($"HOME={Home}"))
+                {
+                    Process.GetProcessById(int.Parse(other!)).Kill(entireProcessTree: true);
+                }
+            }
+            catch (Exception exception) when (exception is IOException or UnauthorizedAccessException or ArgumentException or InvalidOperationException)
+            {
+            }
+        }
         if (!process.HasExited)
         {
             process.Kill(entireProcessTree: true);
-            process.WaitForExit();
         }
+        process.WaitForExit(10000);
         process.Dispose();
+
         try
         {
             Directory.Delete(Home, true);
@@ -120,6 +193,16 @@ public sealed class ServerProcess : IDisposable
         return ((IPEndPoint)listener.LocalEndpoint).Port;
     }
 
+    private static string Root
+    {
+        get
+        {
+            var root = new DirectoryInfo(AppContext.BaseDirectory);
+            while (!File.Exists(Path.Combine(root.FullName, "Lanretor.sln"))) root = root.Parent!;
+            return root.FullName;
+        }
+    }
+
     /// <summary>
     /// The program's own build output, beside this test project's in the same configuration.
     /// </summary>
@@ -127,11 +210,8 @@ public sealed class ServerProcess : IDisposable
     {
         get
         {
-            var testOutput = new DirectoryInfo(AppContext.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar));
-            var configuration = testOutput.Parent!.Name;
-            var root = testOutput;
-            while (!File.Exists(Path.Combine(root.FullName, "Lanretor.sln"))) root = root.Parent!;
-            return Path.Combine(root.FullName, "003_LanretorDeviceLinkServer", "bin", configuration, "net10.0", "Lanretor.DeviceLink.Server.dll");
+            var configuration = new DirectoryInfo(AppContext.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar)).Parent!.Name;
+            return Path.Combine(Root, "003_LanretorDeviceLinkServer", "bin", configuration, "net10.0", "Lanretor.DeviceLink.Server.dll");
         }
     }
 }
