@@ -42,6 +42,7 @@ public class ServerTests(DevelopmentServer fixture) : IClassFixture<DevelopmentS
         Assert.Equal("Lanretor", about["vendor"]!.GetValue<string>());
         Assert.Equal("1.0.0", about["version"]!.GetValue<string>());
         Assert.Equal("Development", about["environment"]!.GetValue<string>());
+        Assert.Equal(Server.Url, about["connection"]!.GetValue<string>());
         Assert.Equal(Environment.MachineName, about["machineName"]!.GetValue<string>());
         Assert.False(about["isUpdatePending"]!.GetValue<bool>());
         Assert.True(File.Exists(Path.Combine(about["installationPath"]!.GetValue<string>(), "Lanretor.DeviceLink.Server.dll")));

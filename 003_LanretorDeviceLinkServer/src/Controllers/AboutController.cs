@@ -89,7 +89,7 @@ namespace Lanretor.DeviceLink.Server.Controllers
                 ServiceName = Application.ProductName,
                 Vendor = Application.CompanyName,
 
-                Connection = "http://localhost:53211/",
+                Connection = Settings.ServiceUrl,
 
 
                 Version = Application.ProductVersion,
