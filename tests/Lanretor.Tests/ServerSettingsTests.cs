@@ -21,15 +21,6 @@ public class ServerSettingsTests
     }
 
     [Fact]
-    public async Task UnknownSimulatorTypeIsABadRequest()
-    {
-        using var server = new ServerProcess("Development");
-
-        Assert.Equal(HttpStatusCode.BadRequest, (await server.Post("api/v1/simulators/DT_NONE/create")).StatusCode);
-        Assert.Equal(HttpStatusCode.BadRequest, (await server.Post("api/v1/simulators/DT_UNKNOWN/create")).StatusCode);
-    }
-
-    [Fact]
     public async Task SettingsAreSavedToTheUserFileAndRestored()
     {
         using var server = new ServerProcess("Production");

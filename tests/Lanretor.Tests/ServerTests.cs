@@ -108,6 +108,8 @@ public class ServerTests(DevelopmentServer fixture) : IClassFixture<DevelopmentS
     {
         var device = await CreateSimulator("DT_STATSTRIP_XPRESS_2");
 
+        Assert.Equal(HttpStatusCode.BadRequest, (await Server.Post("api/v1/simulators/DT_NONE/create")).StatusCode);
+        Assert.Equal(HttpStatusCode.BadRequest, (await Server.Post("api/v1/simulators/DT_UNKNOWN/create")).StatusCode);
         Assert.Equal(HttpStatusCode.NotFound, (await Server.Post($"api/v1/devices/{Guid.NewGuid()}/GetResults")).StatusCode);
         Assert.Equal(HttpStatusCode.NotFound, (await Server.Post($"api/v1/devices/{device}/Dispose")).StatusCode);
 
