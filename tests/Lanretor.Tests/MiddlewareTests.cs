@@ -1,4 +1,8 @@
+using System.Diagnostics;
+using System.IO.Ports;
 using System.Security.Cryptography;
+using System.Text;
+using Lanretor.DeviceLink.Server.Middleware.Devices;
 using Lanretor.DeviceLink.Server.Middleware.Mvc;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
@@ -51,5 +55,56 @@ public class MiddlewareTests
     private sealed class NonSeekable(byte[] content) : MemoryStream(content)
     {
         public override bool CanSeek => false;
+    }
+
+    /// <summary>
+    /// A device on a pseudo-terminal that answers each request with it in capitals.
+    /// </summary>
+    private const string Device = """
+        import os, pty, select, sys, tty
+        master, slave = pty.openpty()
+        tty.setraw(master)
+        print(os.ttyname(slave), flush=True)
+        while sys.stdin not in select.select([master, sys.stdin], [], [])[0]:
+            os.write(master, os.read(master, 1024).upper())
+        """;
+
+    [Fact]
+    public async Task SerialPortMessengerRunsOneExchangeAtATime()
+    {
+        var script = Path.GetTempFileName();
+        File.WriteAllText(script, Device);
+        using var device = Process.Start(new ProcessStartInfo("python3", [script]) { RedirectStandardOutput = true, RedirectStandardInput = true })!;
+        try
+        {
+            var port = new SerialPort(device.StandardOutput.ReadLine()!);
+            port.Open();
+            using var messenger = new SerialPortMessenger(port);
+
+            async Task<string> Exchange(string request, int expected, int delay)
+            {
+                var response = new byte[expected];
+                var count = await messenger.SendAsync(Encoding.ASCII.GetBytes(request), 0, request.Length, response, 0, expected, delay);
+                return Encoding.ASCII.GetString(response, 0, count);
+            }
+
+            Assert.Equal("GET", await Exchange("get", 3, 2000));
+
+            var clock = Stopwatch.StartNew();
+            Assert.Equal("ABC", await Exchange("abc", 10, 300));
+            Assert.InRange(clock.ElapsedMilliseconds, 300, 2000);
+
+            var replies = await Task.WhenAll(Enumerable.Range(0, 8).Select(i => Exchange($"r{i}x", 3, 2000)));
+            Assert.Equal(Enumerable.Range(0, 8).Select(i => $"R{i}X"), replies);
+
+            await messenger.SendAsync(Encoding.ASCII.GetBytes("go"), 0, 2, 200);
+            Assert.Equal("OK", await Exchange("ok", 2, 2000));
+        }
+        finally
+        {
+            device.StandardInput.Close();
+            device.WaitForExit();
+            File.Delete(script);
+        }
     }
 }
