@@ -156,6 +156,33 @@ public class ServerTests(DevelopmentServer fixture) : IClassFixture<DevelopmentS
     }
 
     [Fact]
+    public async Task CalEcgApplicationOpensAndExportsAnEcg()
+    {
+        var application = Assert.Single((await Server.GetJson("api/v1/applications")).AsArray())!;
+        Assert.Equal(("CalECG", "stand-in"), (application["name"]!.GetValue<string>(), application["version"]!.GetValue<string>()));
+        var id = application["id"]!.GetValue<string>();
+
+        async Task<HttpResponseMessage> Run(string command, string body = "{}") => await Server.Post($"api/v1/applications/{id}/{command}", body);
+
+        var ecg = "<AnnotatedECG><id root=\"4711\" /></AnnotatedECG>";
+        var opened = await Run("OpenEcg", $"\"{Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(ecg))}\"");
+        Assert.Equal("1", await opened.Content.ReadAsStringAsync());
+        (await Run("Protocol")).EnsureSuccessStatusCode();
+        var annotations = JsonNode.Parse(await (await Run("GetAnnotations")).Content.ReadAsStringAsync())!.AsArray();
+        Assert.Equal(44, annotations.Count);
+        Assert.All(annotations, a => Assert.Null(a!["value"]));
+
+        var export = """{"fullFileName":"ignored.xml","format":0}""";
+        var exported = await (await Run("ExportEcgToBase64", export)).Content.ReadAsStringAsync();
+        Assert.Contains("root=\"4711\"", System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(exported)));
+
+        (await Run("CloseApplication")).EnsureSuccessStatusCode();
+        (await Run("CreateInstance")).EnsureSuccessStatusCode();
+        Assert.Equal(HttpStatusCode.Conflict, (await Run("ExportEcgToBase64", export)).StatusCode);
+        Assert.Equal(HttpStatusCode.NotFound, (await Run("GetCalEcgVersion")).StatusCode);
+    }
+
+    [Fact]
     public async Task OpenApiDocumentAndSwaggerUiAreServed()
     {
         var document = await Server.GetJson("swagger/v1/swagger.json");

@@ -27,7 +27,8 @@ namespace Lanretor.DeviceLink.Server.Devices.CalEcg
         private static dynamic? SecondComparisonInstance { get; set; } = null;
 
         /// <summary>
-        /// Set by Create() from the ProgID, and stays null if that ProgID isn't registered.
+        /// Set by Create() from the ProgID, or the type of that name where COM has none, and stays
+        /// null if neither exists.
         /// CreateInstance and every InvokeMember call need it to be non-null.
         /// </summary>
         private static Type? CalEcgType { get; set; } = null;
@@ -51,8 +52,8 @@ namespace Lanretor.DeviceLink.Server.Devices.CalEcg
             // because Initialize creates the instance from that type.
             var app = new CalEcgApplication(logger);
 
-            // Get the CalECG automation object type
-            CalEcgType = Type.GetTypeFromProgID("CalECG3.Document");
+            // Get the CalECG automation object type; without COM, the type of that name
+            CalEcgType = Type.GetTypeFromProgID("CalECG3.Document") ?? Type.GetType("CalECG3.Document");
 
             // Run various initialization tasks ..
             await app.Initialize();
