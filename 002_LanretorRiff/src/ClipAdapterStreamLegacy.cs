@@ -62,28 +62,28 @@ namespace Lanretor.Riff
 
         public override long Seek(long offset, SeekOrigin origin)
         {
-            var position = BaseStream.Position;
+            var position = Position + offset;
             if (origin == SeekOrigin.Begin)
             {
-                // Begin and End ignore the offset argument; only Current keeps the base position.
-                position = 0;
+                position = offset;
             }
 
             if (origin == SeekOrigin.End)
             {
-                position = Length - 1;
+                position = Length - 1 + offset;
             }
 
-            // Any target at or past the region start is shifted by the clipped width.
+            // Any visible target at or past the region start is shifted by the clipped width.
             if (position >= _offsetStart)
             {
                 position += _count;
             }
 
-            return BaseStream.Seek(position, SeekOrigin.Begin);
+            BaseStream.Seek(position, SeekOrigin.Begin);
+            return Position;
         }
 
-        public override void SetLength(long value) => BaseStream.SetLength(value - _count);
+        public override void SetLength(long value) => BaseStream.SetLength(value + _count);
 
         public override void WriteByte(byte value)
         {

@@ -74,18 +74,13 @@ namespace Lanretor.Riff
                 // It may need to remain within the parent/base stream
                 var length = Math.Min(count - found, (int)(Length - Position));
                 var read = BaseStream.Read(buffer, offset + found, length);
-                // A base read of 0 at the start of a pass ends the read, so padding only follows
-                // bytes the base actually returned.
-                if (read == 0)
-                {
-                    break;
-                }
 
                 found += read;
                 Position += read;
 
-                // Pad remainder of buffer if required
-                while (found < count && Position < Length)
+                // Pad remainder of buffer once the base has ended; a short read only means more
+                // is to come
+                while (read == 0 && found < count && Position < Length)
                 {
                     buffer[offset + found] = Padding;
                     found++;

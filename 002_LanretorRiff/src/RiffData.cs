@@ -234,8 +234,15 @@ namespace Lanretor.Riff
                             chunks.Add(DataChunk.FromStream(stream, size, stream.Position));
                             break;
                         default:
-                            chunks.Add(RiffChunk.Read(stream, size, stream.Position));
+                            chunks.Add(RiffChunk.Read(stream, identifier, size, stream.Position));
                             break;
+                    }
+
+                    // A chunk of odd size is followed by a pad byte, so the next one starts on an
+                    // even offset.
+                    if (size % 2 == 1 && stream.Position < stream.Length)
+                    {
+                        stream.Seek(1, SeekOrigin.Current);
                     }
                 }
 

@@ -87,6 +87,21 @@ public class RiffTests
     }
 
     [Fact]
+    public void ChunksOfOtherKindsAndOddSizesAreSkipped()
+    {
+        var wave = Wave(1, [[1], [2]]).ToArray();
+        // A LIST chunk of odd size, with its pad byte, between the fmt and data chunks.
+        var list = "LIST"u8.ToArray().Concat(BitConverter.GetBytes(5)).Concat("INFOx"u8.ToArray()).Append((byte)0).ToArray();
+        var file = wave[..36].Concat(list).Concat(wave[36..]).ToArray();
+        BitConverter.GetBytes(file.Length - 8).CopyTo(file, 4);
+
+        var read = RiffData.Read(new MemoryStream(file));
+
+        Assert.Equal(new[] { "fmt ", "LIST", "data" }, read.Chunks.Select(c => c.Identifier));
+        Assert.Equal(new[] { 1, 2 }, ReadAll(new MemoryStream(file)).Select(f => f[0]));
+    }
+
+    [Fact]
     public void ThresholdAndRangesZeroOrRemoveFrames()
     {
         using var zeroed = new MemoryStream();
@@ -190,11 +205,15 @@ public class RiffTests
             Assert.Equal(11, clip.ReadByte());
         }
 
-        var seeking = new ClipAdapterStream(new MemoryStream(Bytes(20)), 4, 6);
-        Assert.Equal(5, seeking.Seek(5, SeekOrigin.Begin));
-        Assert.Equal(11, seeking.ReadByte());
-        seeking.Seek(2, SeekOrigin.Current);
-        Assert.Equal(14, seeking.ReadByte());
+        foreach (var seeking in new Stream[] { new ClipAdapterStream(new MemoryStream(Bytes(20)), 4, 6), new ClipAdapterStreamLegacy(new MemoryStream(Bytes(20)), 4, 6) })
+        {
+            Assert.Equal(5, seeking.Seek(5, SeekOrigin.Begin));
+            Assert.Equal(11, seeking.ReadByte());
+            seeking.Seek(2, SeekOrigin.Current);
+            Assert.Equal(14, seeking.ReadByte());
+            seeking.SetLength(12);
+            Assert.Equal(12, seeking.Length);
+        }
     }
 
     [Fact]
@@ -203,9 +222,18 @@ public class RiffTests
         foreach (var make in new Func<Stream, long, Stream>[] { (s, l) => new LengthAdapterStream(s, l), (s, l) => new LengthAdapterStreamLegacy(s, l) })
         {
             Assert.Equal(Bytes(4).Concat(new byte[4]), ReadToEnd(make(new MemoryStream(Bytes(4)), 8)));
+            Assert.Equal(Bytes(4).Concat(new byte[4]), ReadToEnd(make(new Trickle(Bytes(4)), 8)));
             Assert.Equal(Bytes(3), ReadToEnd(make(new MemoryStream(Bytes(10)), 3)));
             Assert.Throws<ArgumentException>(() => make(new MemoryStream(), 0));
         }
+    }
+
+    /// <summary>
+    /// A base stream that hands out one byte a read, as a network stream may.
+    /// </summary>
+    private sealed class Trickle(byte[] content) : MemoryStream(content)
+    {
+        public override int Read(byte[] buffer, int offset, int count) => base.Read(buffer, offset, Math.Min(count, 1));
     }
 
     [Fact]

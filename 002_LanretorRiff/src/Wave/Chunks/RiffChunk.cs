@@ -42,11 +42,11 @@ namespace Lanretor.Riff.Wave.Chunks
         /// <summary>
         /// Skips the body by seeking, so the stream must support seeking.
         /// </summary>
-        public static RiffChunk Read(Stream stream, long size, long start)
+        public static RiffChunk Read(Stream stream, string identifier, long size, long start)
         {
             stream.Seek(size, SeekOrigin.Current);
 
-            return new RiffChunk("data", size, start);
+            return new RiffChunk(identifier, size, start);
         }
 
         /// <summary>
