@@ -77,9 +77,8 @@ namespace Lanretor.Riff
                     chunks.Add(new DataChunk(size, 44));
                     break;
                 case RiffFormat.RF64:
-                    // The ds64 chunk carries 64-bit sizes split into low and high 32-bit halves;
-                    // the low half of the RIFF size excludes the 8-byte RIFF header.
-                    uint riffSizeLow = (uint)((riffSize - 8) & 0xFFFFFFFF);
+                    // The ds64 chunk carries 64-bit sizes split into low and high 32-bit halves.
+                    uint riffSizeLow = (uint)(riffSize & 0xFFFFFFFF);
                     uint riffSizeHigh = (uint)((riffSize >> 32) & 0xFFFFFFFF);
                     uint dataSizeLow = (uint)(size & 0xFFFFFFFF);
                     uint dataSizeHigh = (uint)((size >> 32) & 0xFFFFFFFF);
@@ -89,7 +88,8 @@ namespace Lanretor.Riff
                     chunks.Add(new ExtendedDataSizeChunk(riffSizeLow, riffSizeHigh, dataSizeLow, dataSizeHigh, sampleSizeLow, sampleSizeHigh));
                     // The extended fmt chunk starts at 48 with a 22-byte extension, and the data
                     // chunk header then sits at 104.
-                    chunks.Add(new ExtendedFormatChunk(48, 36, encoding, channels, sampleRate, byteRate, blockAlign, bitRate, 22, bitRate, channels));
+                    // The channel mask names the first speaker positions, one bit each.
+                    chunks.Add(new ExtendedFormatChunk(48, 36, encoding, channels, sampleRate, byteRate, blockAlign, bitRate, 22, bitRate, (1L << channels) - 1));
                     chunks.Add(new DataChunk(size, 104));
                     break;
                 default:
@@ -100,7 +100,8 @@ namespace Lanretor.Riff
         }
 
         /// <summary>
-        /// Header sizes match the chunk offsets used in Create.
+        /// Header sizes are the data offsets used in Create less the 8 bytes that the RIFF size
+        /// does not count.
         /// </summary>
         private static Int32 CalculateHeaderSize(RiffFormat format)
         {
@@ -109,7 +110,7 @@ namespace Lanretor.Riff
                 case RiffFormat.RIFF:
                     return 36;
                 case RiffFormat.RF64:
-                    return 104;
+                    return 96;
                 default:
                     throw new ArgumentOutOfRangeException(nameof(format));
             }

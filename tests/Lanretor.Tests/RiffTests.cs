@@ -83,6 +83,13 @@ public class RiffTests
             Assert.Equal(4000, read.Chunks.OfType<DataChunk>().Single().Size);
         }
         Assert.Equal(4000, rf64Read.Chunks.OfType<ExtendedDataSizeChunk>().Single().DataSize);
+        Assert.Equal(3, rf64Read.Chunks.OfType<ExtendedFormatChunk>().Single().ChannelMask);
+        // The RIFF size counts the file less its first 8 bytes, in both layouts.
+        Assert.Equal((riffStream.Length - 8 + 4000, rf64Stream.Length - 8 + 4000), (riff.Size, rf64.Size));
+        Assert.Equal((riff.Size, rf64.Size), (riffRead.Size, rf64Read.Size));
+        var large = RiffData.Create(RiffFormat.RF64, WaveEncoding.PCM, 1073741799, 1, 8000, 32);
+        var largeSizes = large.Chunks.OfType<ExtendedDataSizeChunk>().Single();
+        Assert.Equal(large.Size, ((long)largeSizes.RiffSizeHigh << 32) | largeSizes.RiffSizeLow);
         Assert.Throws<FormatException>(() => RiffData.Read(new MemoryStream("NOPE0000WAVE"u8.ToArray())));
     }
 
