@@ -150,6 +150,14 @@ public class RiffTests
         Assert.Equal(new[] { 10, 20, 30 }, ReadAll(new MemoryStream(left.ToArray())).Select(f => f[0]));
         Assert.Equal(new[] { 11, 21, 31 }, ReadAll(new MemoryStream(right.ToArray())).Select(f => f[0]));
 
+        // A null output takes no channel, and the ones before it are written.
+        var first = new MemoryStream();
+        using (var reader = new WaveReader(Wave(2, Ramp(3, 2))))
+        {
+            reader.SplitChannels(new List<Stream> { first, null });
+        }
+        Assert.Equal(new[] { 10, 20, 30 }, ReadAll(new MemoryStream(first.ToArray())).Select(f => f[0]));
+
         using var combined = new MemoryStream();
         combined.CombineChannels(new List<WaveReader> { new(new MemoryStream(right.ToArray())), new(new MemoryStream(left.ToArray())) });
         Assert.Equal(new[] { new[] { 11, 10 }, new[] { 21, 20 }, new[] { 31, 30 } }, ReadAll(combined));

@@ -149,7 +149,8 @@ namespace Lanretor.Riff.Extensions
                 }
             }
 
-            wavWriters.DisposeAll();
+            // A null output left a null writer, which has nothing to dispose.
+            wavWriters.Where(w => w != null).DisposeAll();
         }
 
         /// <summary>
