@@ -273,8 +273,8 @@ namespace Lanretor.DeviceLink.Server
                 });
             // A broken or unreadable settings file is ignored here, and the built-in defaults
             // above remain in effect.
-            try { settings.AddJsonFile(SettingsPath, optional: true, reloadOnChange: true); } catch { }
-            return settings.Build();
+            try { return settings.AddJsonFile(SettingsPath, optional: true, reloadOnChange: true).Build(); } catch { }
+            return new ConfigurationBuilder().Add(settings.Sources[0]).Build();
         }
 
         private static ITextFileLoggerProvider Logging(Wrappers.IApplication application, IConfiguration configuration)

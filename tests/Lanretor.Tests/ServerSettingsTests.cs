@@ -47,6 +47,17 @@ public class ServerSettingsTests
     }
 
     [Fact]
+    public async Task BrokenSettingsFileLeavesTheDefaults()
+    {
+        using var server = new ServerProcess("Development", s => File.WriteAllText(s.SettingsPath, "{ \"ServiceUrl\": "), waitUntilServing: false);
+        using var client = new HttpClient { BaseAddress = new Uri("http://localhost:53211") };
+
+        ServerProcess.Eventually(() => client.GetAsync("api/v1/about").Result.IsSuccessStatusCode, TimeSpan.FromSeconds(30), "the program did not start on its default address");
+        var about = System.Text.Json.Nodes.JsonNode.Parse(await client.GetStringAsync("api/v1/about"))!;
+        Assert.Equal("Production", about["environment"]!.GetValue<string>());
+    }
+
+    [Fact]
     public async Task PollingOutlivesUnreadableDeviceDiscovery()
     {
         var wmi = Path.Combine("wmi", "Win32_PnPEntity.json");
