@@ -40,7 +40,7 @@ public class ProgramLifecycleTests
     }
 
     private static string Icon(string name) =>
-        Convert.ToHexStringLower(SHA256.HashData(File.ReadAllBytes(Path.Combine(AppContext.BaseDirectory, "..", "..", "..", "..", "..", "003_LanretorDeviceLinkServer", "src", "Resources", name + ".ico"))))[..12];
+        Convert.ToHexStringLower(SHA256.HashData(File.ReadAllBytes(Path.Combine(ServerProcess.Root, "003_LanretorDeviceLinkServer", "src", "Resources", name + ".ico"))))[..12];
 
     [Fact]
     public async Task UpdatesOfferedByTheFeedAreListedDownloadedAndApplied()
@@ -71,9 +71,7 @@ public class ProgramLifecycleTests
         using var disabled = new ServerProcess("Production", s =>
         {
             s.LookInstalled(Feed(s, "2.0.0"));
-            var settings = JsonNode.Parse(File.ReadAllText(s.SettingsPath))!.AsObject();
-            settings["UpdatesEnabled"] = false;
-            s.WriteSettings(settings);
+            s.SetSetting("UpdatesEnabled", false);
         });
         Assert.False((await disabled.GetJson("api/v1/about"))["isUpdatePending"]!.GetValue<bool>());
         Assert.Equal(HttpStatusCode.OK, (await disabled.Post("api/v1/updates/apply")).StatusCode);
@@ -178,12 +176,7 @@ public class ProgramLifecycleTests
         blocker.Start();
         var port = ((IPEndPoint)blocker.LocalEndpoint).Port;
 
-        using var server = new ServerProcess("Production", s =>
-        {
-            var settings = JsonNode.Parse(File.ReadAllText(s.SettingsPath))!.AsObject();
-            settings["ServiceUrl"] = $"http://127.0.0.1:{port}";
-            s.WriteSettings(settings);
-        }, waitUntilServing: false);
+        using var server = new ServerProcess("Production", s => s.SetSetting("ServiceUrl", $"http://127.0.0.1:{port}"), waitUntilServing: false);
 
         ServerProcess.Eventually(() => server.Output.Any(l => l.EndsWith("] Service failed to start")), TimeSpan.FromSeconds(30), "no failure was notified");
         Assert.Equal(Icon("DeviceLinkDanger"), server.Output.Last(l => l.Contains("] icon "))[^12..]);

@@ -93,9 +93,7 @@ public sealed class ServerProcess : IDisposable
         Directory.CreateDirectory(Path.Combine(Home, "install", "packages"));
         File.WriteAllText(StartupHook.UpdateExe(Path.Combine(Home, "install")), "#!/usr/bin/env bash\necho \"$@\" >> \"$(dirname \"$0\")/update.log\"\n");
         File.SetUnixFileMode(StartupHook.UpdateExe(Path.Combine(Home, "install")), UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
-        var settings = JsonNode.Parse(File.ReadAllText(SettingsPath))!.AsObject();
-        settings["UpdateUrl"] = updateFeed;
-        WriteSettings(settings);
+        SetSetting("UpdateUrl", updateFeed);
     }
 
     public int WaitForExit(TimeSpan timeout)
@@ -113,10 +111,20 @@ public sealed class ServerProcess : IDisposable
 
     public bool HasExited => process.HasExited;
 
-    public void WriteSettings(JsonObject settings)
+    private void WriteSettings(JsonObject settings)
     {
         Directory.CreateDirectory(Path.GetDirectoryName(SettingsPath)!);
         File.WriteAllText(SettingsPath, settings.ToJsonString());
+    }
+
+    /// <summary>
+    /// Changes one value in the program's Settings.json.
+    /// </summary>
+    public void SetSetting(string name, JsonNode value)
+    {
+        var settings = JsonNode.Parse(File.ReadAllText(SettingsPath))!.AsObject();
+        settings[name] = value;
+        WriteSettings(settings);
     }
 
     /// <summary>
@@ -193,7 +201,7 @@ public sealed class ServerProcess : IDisposable
         return ((IPEndPoint)listener.LocalEndpoint).Port;
     }
 
-    private static string Root
+    public static string Root
     {
         get
         {
