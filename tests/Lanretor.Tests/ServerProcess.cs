@@ -128,6 +128,15 @@ public sealed class ServerProcess : IDisposable
     }
 
     /// <summary>
+    /// Gives a WMI class the instances the WMI stand-in answers the program's queries from.
+    /// </summary>
+    public void SetWmiInstances(string wmiClass, JsonArray instances)
+    {
+        var repository = Directory.CreateDirectory(Path.Combine(Home, ".local", "share", "wmi")).FullName;
+        File.WriteAllText(Path.Combine(repository, wmiClass + ".json"), instances.ToJsonString());
+    }
+
+    /// <summary>
     /// A user action on the tray, as the Windows Forms stand-in reads it from standard input.
     /// </summary>
     public void Tray(string action) => process.StandardInput.WriteLine(action);
@@ -194,7 +203,7 @@ public sealed class ServerProcess : IDisposable
         }
     }
 
-    private static int FreePort()
+    public static int FreePort()
     {
         using var listener = new TcpListener(IPAddress.Loopback, 0);
         listener.Start();
@@ -211,16 +220,15 @@ public sealed class ServerProcess : IDisposable
         }
     }
 
+    private static string ServerAssembly => BuildOutput("003_LanretorDeviceLinkServer", "Lanretor.DeviceLink.Server.dll");
+
     /// <summary>
-    /// The program's own build output, beside this test project's in the same configuration.
+    /// A project's build output, beside this test project's in the same configuration.
     /// </summary>
-    private static string ServerAssembly
+    public static string BuildOutput(string project, string assembly)
     {
-        get
-        {
-            var configuration = new DirectoryInfo(AppContext.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar)).Parent!.Name;
-            return Path.Combine(Root, "003_LanretorDeviceLinkServer", "bin", configuration, "net10.0", "Lanretor.DeviceLink.Server.dll");
-        }
+        var configuration = new DirectoryInfo(AppContext.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar)).Parent!.Name;
+        return Path.Combine(Root, project, "bin", configuration, "net10.0", assembly);
     }
 }
 
@@ -229,4 +237,46 @@ public sealed class DevelopmentServer : IDisposable
     public ServerProcess Server { get; } = new("Development");
 
     public void Dispose() => Server.Dispose();
+}
+
+/// <summary>
+/// A device stand-in from stubs/, run as a process of its own until disposed.
+/// </summary>
+public sealed class StandIn : IDisposable
+{
+    private readonly Process process;
+    private bool disposed;
+
+    public StandIn(string fileName, params string[] args)
+    {
+        process = Process.Start(new ProcessStartInfo(fileName, args) { RedirectStandardOutput = true, RedirectStandardInput = true })!;
+    }
+
+    /// <summary>
+    /// Reads what the stand-in prints until a line that the condition accepts.
+    /// </summary>
+    public string ReadLine(Func<string, bool> condition)
+    {
+        string line;
+        while ((line = process.StandardOutput.ReadLine()) != null && !condition(line))
+        {
+        }
+        Assert.NotNull(line);
+        return line;
+    }
+
+    /// <summary>
+    /// Ends the stand-in, as a device that stops answering; a second call does nothing.
+    /// </summary>
+    public void Dispose()
+    {
+        if (disposed)
+        {
+            return;
+        }
+        disposed = true;
+        process.Kill(entireProcessTree: true);
+        process.WaitForExit(10000);
+        process.Dispose();
+    }
 }

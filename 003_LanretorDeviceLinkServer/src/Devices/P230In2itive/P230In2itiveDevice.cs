@@ -206,7 +206,7 @@ namespace Lanretor.DeviceLink.Server.Devices.P230In2itive {
 					throw new DeviceApiException("The date time of the device cannot be set to null");
 				}
 
-				var request = new Uri("/manage?setTimeUTC=" + dateTime.DateTime.Value.ToString("o", CultureInfo.InvariantCulture), UriKind.Relative);
+				var request = new Uri("/manage?setTimeUTC=" + dateTime.DateTime.Value.UtcDateTime.ToString("o", CultureInfo.InvariantCulture), UriKind.Relative);
 				await Client.ResponselessAsync(request, HttpMethod.Put, "application/xml");
 
 			} catch (DeviceApiException ex) {
@@ -280,7 +280,7 @@ namespace Lanretor.DeviceLink.Server.Devices.P230In2itive {
 
 				var uriBuilder = new UriBuilder { Path = "/manage" };
 				if (mutation.ExpiratoryFactor != null && mutation.InspiratoryFactor != null) {
-					uriBuilder.Query = $"launchAccuracyRoutine&Exp={mutation.ExpiratoryFactor}&Insp={mutation.InspiratoryFactor}";
+					uriBuilder.Query = FormattableString.Invariant($"launchAccuracyRoutine&Exp={mutation.ExpiratoryFactor}&Insp={mutation.InspiratoryFactor}");
 				} else {
 					uriBuilder.Query = $"launchAccuracyRoutine";
 				}
@@ -377,7 +377,7 @@ namespace Lanretor.DeviceLink.Server.Devices.P230In2itive {
 			}
 
 			try {
-				var request = new Uri("/manage?setWpKey=" + key, UriKind.Relative);
+				var request = new Uri("/manage?setWpKey=" + Uri.EscapeDataString(key), UriKind.Relative);
 				await Client.ResponselessAsync(request, HttpMethod.Put, "application/xml");
 
 			} catch (HttpRequestException) {
