@@ -266,6 +266,11 @@ public sealed class StandIn : IDisposable
     }
 
     /// <summary>
+    /// A line on the stand-in's standard input, where it takes what a test does to the device.
+    /// </summary>
+    public void Send(string line) => process.StandardInput.WriteLine(line);
+
+    /// <summary>
     /// Ends the stand-in, as a device that stops answering; a second call does nothing.
     /// </summary>
     public void Dispose()
