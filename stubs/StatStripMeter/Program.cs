@@ -9,6 +9,7 @@
 //    "unit": "mmol/L", "flags": 0, "time": "2024-09-07T13:40"}]}
 // A line "garble <command byte> <count>" on standard input gives that command's next <count>
 // replies a CRC that does not match; "off" switches the meter off, and it answers nothing more.
+// Each line is written back once it is in force.
 //   dotnet run --project stubs/StatStripMeter -- [state.json]
 using System.Globalization;
 using System.Text;
@@ -34,6 +35,7 @@ new Thread(() =>
         {
             meter.Off = true;
         }
+        Console.WriteLine(line);
     }
 }) { IsBackground = true }.Start();
 

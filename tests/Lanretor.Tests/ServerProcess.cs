@@ -266,9 +266,14 @@ public sealed class StandIn : IDisposable
     }
 
     /// <summary>
-    /// A line on the stand-in's standard input, where it takes what a test does to the device.
+    /// A line on the stand-in's standard input, where it takes what a test does to the device;
+    /// the stand-in writes it back once it is in force.
     /// </summary>
-    public void Send(string line) => process.StandardInput.WriteLine(line);
+    public void Send(string line)
+    {
+        process.StandardInput.WriteLine(line);
+        ReadLine(written => written == line);
+    }
 
     /// <summary>
     /// Ends the stand-in, as a device that stops answering; a second call does nothing.

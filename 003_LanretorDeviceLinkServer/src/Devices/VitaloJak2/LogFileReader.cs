@@ -14,14 +14,14 @@ namespace Lanretor.DeviceLink.Server.Devices.VitaloJak2
         /// The trailing Data1 and Data2 fields are optional, so their group values are empty
         /// strings when absent.
         /// </summary>
-        const string LogRecordPattern = @"^(?<DateTime>\d{2}\/\d{2}\/\d{4}\s\d{2}:\d{2}:\d{2}),(?<Context>.[^,]+),(?<EventCode>\d+),(?<Data1>.[^,]+)?,?(?<Data2>.[^,]+)?";
+        const string LogRecordPattern = @"^(?<DateTime>\d{2}\/\d{2}\/\d{4}\s\d{2}:\d{2}:\d{2}),(?<Context>.[^,]+),(?<EventCode>\d+)(,(?<Data1>[^,]*))?(,(?<Data2>[^,]*))?";
 
 
         /// <summary>
         /// Matches a recording file name holding a 16-character device code, a 16-character code
         /// after CN, a start date and time, an hour count and a channel digit.
         /// </summary>
-        const string RecordingFilePattern = @"0:DEV_(.{16})_CN_(.{16})_ST_(\d{6})_(\d{6})_(\d{2})hrWAV(\d)\.bin";
+        internal const string RecordingFilePattern = @"0:DEV_(.{16})_CN_(.{16})_ST_(\d{6})_(\d{6})_(\d{2})hrWAV(\d)\.bin";
 
 
         /// <summary>
