@@ -162,7 +162,8 @@ public class ServerTests(DevelopmentServer fixture) : IClassFixture<DevelopmentS
         Assert.Equal(("CalECG", "stand-in"), (application["name"]!.GetValue<string>(), application["version"]!.GetValue<string>()));
         var id = application["id"]!.GetValue<string>();
 
-        async Task<HttpResponseMessage> Run(string command, string body = "{}") => await Server.Post($"api/v1/applications/{id}/{command}", body);
+        // Commands without a parameter are sent without a body.
+        async Task<HttpResponseMessage> Run(string command, string body = null) => await Server.Post($"api/v1/applications/{id}/{command}", body);
 
         var ecg = "<AnnotatedECG><id root=\"4711\" /></AnnotatedECG>";
         var opened = await Run("OpenEcg", $"\"{Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(ecg))}\"");
@@ -180,6 +181,39 @@ public class ServerTests(DevelopmentServer fixture) : IClassFixture<DevelopmentS
         (await Run("CreateInstance")).EnsureSuccessStatusCode();
         Assert.Equal(HttpStatusCode.Conflict, (await Run("ExportEcgToBase64", export)).StatusCode);
         Assert.Equal(HttpStatusCode.NotFound, (await Run("GetCalEcgVersion")).StatusCode);
+    }
+
+    [Fact]
+    public async Task CalEcgDeviceReaderAnswersOverTheWebSocket()
+    {
+        var id = Assert.Single((await Server.GetJson("api/v1/applications")).AsArray())!["id"]!.GetValue<string>();
+        using var socket = new System.Net.WebSockets.ClientWebSocket();
+        await socket.ConnectAsync(new Uri($"{Server.Url.Replace("http", "ws")}/api/v1/applications/{id}/socket"), default);
+
+        async Task<string> Send(string message)
+        {
+            await socket.SendAsync(System.Text.Encoding.UTF8.GetBytes(message), System.Net.WebSockets.WebSocketMessageType.Text, true, default);
+            var buffer = new byte[4096];
+            var received = await socket.ReceiveAsync(buffer, default);
+            return System.Text.Encoding.UTF8.GetString(buffer, 0, received.Count);
+        }
+
+        // A reader with no device attached.
+        Assert.Equal("true", await Send("""{"command":"attachDevice"}"""));
+        Assert.Equal("""{"deviceVersion":"","fimrwareVersion":"","status":"Device is not connected"}""", await Send("""{"command":"getVersion","data":{}}"""));
+        Assert.Equal("""{"code":-1,"message":"Device is not connected"}""", await Send("""{"command":"exportHl7"}"""));
+        Assert.Equal("false", await Send("""{"command":"setAnnotation","data":{"lead":1,"beat":4,"annotation":"N"}}"""));
+
+        await socket.CloseAsync(System.Net.WebSockets.WebSocketCloseStatus.NormalClosure, null, default);
+        Assert.Equal(HttpStatusCode.BadRequest, (await Server.Client.GetAsync($"api/v1/applications/{id}/socket")).StatusCode);
+    }
+
+    [Fact]
+    public async Task CalEcgDeviceActivationIsRefused()
+    {
+        var application = new Lanretor.DeviceLink.Server.Devices.CalEcg.CalEcgApplication(Microsoft.Extensions.Logging.Abstractions.NullLogger<Lanretor.DeviceLink.Server.Devices.CalEcg.CalEcgApplication>.Instance);
+
+        Assert.False(await application.InitDeviceCalEcg("activation", "update.bin", "2024-09-07"));
     }
 
     [Fact]

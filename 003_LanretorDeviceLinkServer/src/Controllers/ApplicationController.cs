@@ -1,16 +1,21 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using System.Dynamic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.WebSockets;
 using System.Reflection;
+using System.Text;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using NSwag.Annotations;
+using Lanretor.DeviceLink.Server.Devices.CalEcg;
 using Lanretor.DeviceLink.Server.Middleware.Applications;
 using Lanretor.DeviceLink.Server.Middleware.Devices;
 
@@ -74,7 +79,7 @@ namespace Lanretor.DeviceLink.Server.Controllers
         (
             [FromRoute, Required] Guid applicationId,
             [FromRoute, Required] string command,
-            [FromBody] dynamic json
+            [FromBody] dynamic? json
         )
         {
             // Find correct application to execute against
@@ -204,6 +209,85 @@ namespace Lanretor.DeviceLink.Server.Controllers
                 throw tiex.InnerException;
             }
         }
+
+        /// <summary>
+        /// Connects a WebSocket to the CalECG application's device reader: each text message
+        /// {"command": ..., "data": {...}} is answered with the JSON of the command's result, then
+        /// with the reports the reader has queued.
+        /// </summary>
+        [HttpGet("api/v1/applications/{applicationId}/socket")]
+        [SwaggerResponse(HttpStatusCode.SwitchingProtocols, null, Description = "WebSocket connected")]
+        [SwaggerResponse(HttpStatusCode.BadRequest, null, Description = "Not a WebSocket request")]
+        [SwaggerResponse(HttpStatusCode.NotFound, null, Description = "Application was not found")]
+        public async Task<IActionResult> ApplicationSocket([FromRoute, Required] Guid applicationId)
+        {
+            if (ApplicationManager.GetApplication(applicationId) is not CalEcgApplication application)
+                return NotFound();
+
+            if (!HttpContext.WebSockets.IsWebSocketRequest)
+                return BadRequest();
+
+            var serializerSettings = HttpContext.RequestServices.GetService<IOptions<MvcNewtonsoftJsonOptions>>().Value.SerializerSettings;
+            using var socket = await HttpContext.WebSockets.AcceptWebSocketAsync();
+            await application.OpenAsync();
+            try
+            {
+                var buffer = new byte[4096];
+                while (true)
+                {
+                    using var message = new MemoryStream();
+                    WebSocketReceiveResult received;
+                    do
+                    {
+                        received = await socket.ReceiveAsync(buffer, HttpContext.RequestAborted);
+                        message.Write(buffer, 0, received.Count);
+                    }
+                    while (!received.EndOfMessage);
+
+                    if (received.MessageType == WebSocketMessageType.Close)
+                    {
+                        await socket.CloseAsync(WebSocketCloseStatus.NormalClosure, null, HttpContext.RequestAborted);
+                        break;
+                    }
+
+                    var request = JObject.Parse(Encoding.UTF8.GetString(message.ToArray()));
+                    object result = await application.SendCommand((string)request["command"], ToDynamic(request["data"]));
+                    await Send(socket, JsonConvert.SerializeObject(result, serializerSettings));
+
+                    while (application.ResponseQueue.TryDequeue(out var response))
+                        await Send(socket, response);
+                }
+            }
+            finally
+            {
+                application.Terminate();
+            }
+
+            return new EmptyResult();
+        }
+        #endregion
+
+
+        #region Private Methods
+
+        private static async Task Send(WebSocket socket, string text)
+            => await socket.SendAsync(Encoding.UTF8.GetBytes(text), WebSocketMessageType.Text, true, default);
+
+        /// <summary>
+        /// The data as an object whose members are what SendCommand's typed parameters take:
+        /// integers as int, text as string.
+        /// </summary>
+        private static object ToDynamic(JToken token) => token switch
+        {
+            JObject data => data.Properties().Aggregate(new ExpandoObject(), (expando, property) =>
+            {
+                ((IDictionary<string, object>)expando)[property.Name] = ToDynamic(property.Value);
+                return expando;
+            }),
+            JValue { Type: JTokenType.Integer } value => value.ToObject<int>(),
+            JValue value => value.Value,
+            _ => token,
+        };
         #endregion
     }
     #endregion

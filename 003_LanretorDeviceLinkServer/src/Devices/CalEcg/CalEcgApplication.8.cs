@@ -10,6 +10,7 @@ using Lanretor.DeviceLink.Server.Devices.CalEcg.Models;
 using Lanretor.DeviceLink.Server.Middleware.Applications;
 using Lanretor.DeviceLink.Server.Models;
 using Lanretor.DeviceLink.Server.Wrappers;
+using ExportFileResult = Lanretor.DeviceLink.Riff.ExportFileResult;
 
 namespace Lanretor.DeviceLink.Server.Devices.CalEcg
 {
@@ -47,6 +48,11 @@ namespace Lanretor.DeviceLink.Server.Devices.CalEcg
 
             deviceReader ??= new DeviceReader(Logger, StartupPath);
             deviceReader.Bind(this);
+
+            deviceReader.ProcessDeviceReport += DeviceReader_OnProcessReport;
+            deviceReader.ProcessDeviceStart += DeviceReader_OnProcessStart;
+            deviceReader.ProcessDeviceFinish += DeviceReader_OnProcessFinish;
+            deviceReader.ProcessDeviceError += DeviceReader_OnProcessError;
 
             return await Task.FromResult(true);
         }

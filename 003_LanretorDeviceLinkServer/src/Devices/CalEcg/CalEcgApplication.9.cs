@@ -80,9 +80,9 @@ namespace Lanretor.DeviceLink.Server.Devices.CalEcg
             IsLaunched = false;
         }
 
-        public virtual async ValueTask DisposeAsync()
-        {
-            await Task.Run(Dispose);
-        }
+        /// <summary>
+        /// The program's folder, as Wrappers.Application gives it.
+        /// </summary>
+        private static string StartupPath => System.Windows.Forms.Application.StartupPath;
     }
 }

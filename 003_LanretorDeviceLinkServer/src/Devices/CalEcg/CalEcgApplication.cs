@@ -14,8 +14,6 @@ namespace Lanretor.DeviceLink.Server.Devices.CalEcg
     public partial class CalEcgApplication : IApplication, IAsyncDisposable, IDisposable
     {
 
-        private ILogger<CalEcgApplication> Logger { get; set; }
-
         /// <summary>
         /// Static, so every CalEcgApplication object shares the same three automation instances;
         /// creating a second object replaces the instance the first one was driving.
@@ -61,9 +59,8 @@ namespace Lanretor.DeviceLink.Server.Devices.CalEcg
             return app;
         }
 
-        public CalEcgApplication(ILogger<CalEcgApplication> logger)
+        public CalEcgApplication(ILogger<CalEcgApplication> logger) : this(logger, null, null, null)
         {
-            Logger = logger;
         }
 
         // Async initialization, run from Create()
