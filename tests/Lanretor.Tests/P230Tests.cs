@@ -38,22 +38,12 @@ public class P230Tests
                 // A workstation whose culture writes decimal commas.
                 s.Environment["LANG"] = "de_DE.UTF-8";
             });
-            string id = null;
-            ServerProcess.Eventually(() => (id = Server.GetJson("api/v1/devices").Result.AsArray()
-                .FirstOrDefault(d => d!["type"]!.GetValue<string>() == "DT_P230_EDIARY")?["id"]!.GetValue<string>()) != null,
-                TimeSpan.FromSeconds(20), "the e-Diary was not listed");
-            Id = id;
+            Id = Server.WaitForDevice("DT_P230_EDIARY");
         }
 
         public async Task<HttpResponseMessage> Command(string command, string body = null) => await Server.Post($"api/v1/devices/{Id}/{command}", body);
 
-        public async Task<JsonNode> Read(string command, string body = null)
-        {
-            var response = await Command(command, body);
-            var text = await response.Content.ReadAsStringAsync();
-            Assert.True(response.IsSuccessStatusCode, $"{command}: {response.StatusCode} {text}");
-            return text.Length == 0 ? null : JsonNode.Parse(text);
-        }
+        public async Task<JsonNode> Read(string command, string body = null) => await Server.Command(Id, command, body);
 
         public void Dispose()
         {

@@ -151,6 +151,29 @@ public sealed class ServerProcess : IDisposable
     public async Task<HttpResponseMessage> Post(string path, string json = null) =>
         await Client.PostAsync(path, json == null ? null : new StringContent(json, System.Text.Encoding.UTF8, "application/json"));
 
+    /// <summary>
+    /// Waits until the program lists a device of the type, and gives its id.
+    /// </summary>
+    public string WaitForDevice(string type)
+    {
+        string id = null;
+        Eventually(() => (id = GetJson("api/v1/devices").Result.AsArray()
+            .FirstOrDefault(d => d!["type"]!.GetValue<string>() == type)?["id"]!.GetValue<string>()) != null,
+            TimeSpan.FromSeconds(20), $"no {type} was listed");
+        return id;
+    }
+
+    /// <summary>
+    /// A device command that must succeed; its JSON result, or null where it has none.
+    /// </summary>
+    public async Task<JsonNode> Command(string device, string command, string body = null)
+    {
+        var response = await Post($"api/v1/devices/{device}/{command}", body);
+        var text = await response.Content.ReadAsStringAsync();
+        Assert.True(response.IsSuccessStatusCode, $"{command}: {response.StatusCode} {text}");
+        return text.Length == 0 ? null : JsonNode.Parse(text);
+    }
+
     public static void Eventually(Func<bool> condition, TimeSpan timeout, string failure)
     {
         var clock = Stopwatch.StartNew();

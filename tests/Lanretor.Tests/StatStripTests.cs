@@ -40,22 +40,12 @@ public class StatStripTests
                     ["ClassGuid"] = "{4d36e978-e325-11ce-bfc1-08002be10318}",
                 }]);
             });
-            string id = null;
-            ServerProcess.Eventually(() => (id = Server.GetJson("api/v1/devices").Result.AsArray()
-                .FirstOrDefault(d => d!["type"]!.GetValue<string>() == "DT_STATSTRIP_XPRESS_2")?["id"]!.GetValue<string>()) != null,
-                TimeSpan.FromSeconds(20), "the meter was not listed");
-            Id = id;
+            Id = Server.WaitForDevice("DT_STATSTRIP_XPRESS_2");
         }
 
         public async Task<HttpResponseMessage> Command(string command, string body = null) => await Server.Post($"api/v1/devices/{Id}/{command}", body);
 
-        public async Task<JsonNode> Read(string command, string body = null)
-        {
-            var response = await Command(command, body);
-            var text = await response.Content.ReadAsStringAsync();
-            Assert.True(response.IsSuccessStatusCode, $"{command}: {response.StatusCode} {text}");
-            return text.Length == 0 ? null : JsonNode.Parse(text);
-        }
+        public async Task<JsonNode> Read(string command, string body = null) => await Server.Command(Id, command, body);
 
         public void Dispose()
         {
