@@ -91,8 +91,8 @@ public class MiddlewareTests
             Assert.Equal("GET", await Exchange("get", 3, 2000));
 
             var clock = Stopwatch.StartNew();
-            Assert.Equal("ABC", await Exchange("abc", 10, 300));
-            Assert.InRange(clock.ElapsedMilliseconds, 300, 2000);
+            Assert.Equal("ABC", await Exchange("abc", 10, 1500));
+            Assert.InRange(clock.ElapsedMilliseconds, 1500, 4000);
 
             var replies = await Task.WhenAll(Enumerable.Range(0, 8).Select(i => Exchange($"r{i}x", 3, 2000)));
             Assert.Equal(Enumerable.Range(0, 8).Select(i => $"R{i}X"), replies);
