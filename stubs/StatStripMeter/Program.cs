@@ -64,9 +64,8 @@ while ((read = port.ReadByte()) >= 0)
 static string ReadFrame(Stream port)
 {
     var frame = new StringBuilder();
-    var end = Constants.CrLf + Constants.EndDataChar + Constants.CrLf;
     int read;
-    while (!frame.ToString().EndsWith(end) && (read = port.ReadByte()) >= 0)
+    while (!frame.ToString().EndsWith(Meter.End) && (read = port.ReadByte()) >= 0)
     {
         frame.Append((char)read);
     }
@@ -78,6 +77,9 @@ sealed class Meter(JsonNode state)
     // The meter's memory holds this many results, and a results reply always carries a row for
     // each, blank where none is stored.
     private const int Capacity = 400;
+
+    // A frame's data opens with "[" CrLf and the frame closes with CrLf "]" CrLf.
+    public const string Start = "[" + Constants.CrLf, End = Constants.CrLf + Constants.EndDataChar + Constants.CrLf;
 
     private string boardId = (string)state["boardId"] ?? "MB000001";
     private byte type = (byte?)(int?)state["type"] ?? 1;
@@ -115,24 +117,22 @@ sealed class Meter(JsonNode state)
                 Constants.GetDateTimeCommand => [Clock.ToString("yy,MM,dd,HH,mm", CultureInfo.InvariantCulture)],
                 _ => results.Concat(Enumerable.Repeat(new string(' ', 32), Capacity - results.Count)).ToArray(),
             };
-            var data = "[" + Constants.CrLf + string.Concat(rows.Select(row => row + Constants.CrLf));
+            var data = Start + string.Concat(rows.Select(row => row + Constants.CrLf));
             var crc = Helpers.CalculateCrc(Encoding.ASCII.GetBytes(data));
             if (garbled.GetValueOrDefault(command) > 0)
             {
                 garbled[command]--;
                 crc ^= 0xFF;
             }
-            return data + Helpers.ByteToHexString(crc) + Constants.CrLf + Constants.EndDataChar + Constants.CrLf;
+            return data + Helpers.ByteToHexString(crc) + End;
         }
     }
 
     public string Set(byte command, string frame)
     {
         const string Passed = "P", Failed = "F";
-        var start = "[" + Constants.CrLf;
-        var end = Constants.CrLf + Constants.EndDataChar + Constants.CrLf;
-        var data = frame.Length < start.Length + Constants.CrLf.Length + Constants.CrcOffSetFromEnd ? "" : frame[..^Constants.CrcOffSetFromEnd];
-        if (!data.StartsWith(start) || !data.EndsWith(Constants.CrLf) || !frame.EndsWith(end))
+        var data = frame.Length < Start.Length + Constants.CrLf.Length + Constants.CrcOffSetFromEnd ? "" : frame[..^Constants.CrcOffSetFromEnd];
+        if (!data.StartsWith(Start) || !data.EndsWith(Constants.CrLf) || !frame.EndsWith(End))
         {
             return Failed;
         }
@@ -142,7 +142,7 @@ sealed class Meter(JsonNode state)
             return Failed;
         }
 
-        var row = data[start.Length..^Constants.CrLf.Length];
+        var row = data[Start.Length..^Constants.CrLf.Length];
         lock (gate)
         {
             switch (command)

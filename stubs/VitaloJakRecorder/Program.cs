@@ -100,6 +100,9 @@ sealed class Recorder(JsonNode state)
 
     private static string Pad(string text, CommandCode code) => text.PadRight(Frame.TextLength(code));
 
+    // A set is answered with the recorder's sender byte and ACK, a refused frame with NAK.
+    private static byte[] Reply(ControlCharacters answer) => [(byte)ControlCharacters.Slave, (byte)answer];
+
     public byte[] Answer(byte[] frame)
     {
         lock (gate)
@@ -108,14 +111,12 @@ sealed class Recorder(JsonNode state)
             var text = Frame.Text(frame, frame.Length, ControlCharacters.Master, code);
             if (text == null || Faulted("nak", code))
             {
-                return [(byte)ControlCharacters.Slave, (byte)ControlCharacters.NegativeAcknowledge];
+                return Reply(ControlCharacters.NegativeAcknowledge);
             }
 
             if (char.IsLower((char)code))
             {
-                return Set(code, text)
-                    ? [(byte)ControlCharacters.Slave, (byte)ControlCharacters.PositiveAcknowledge]
-                    : [(byte)ControlCharacters.Slave, (byte)ControlCharacters.NegativeAcknowledge];
+                return Set(code, text) ? Reply(ControlCharacters.PositiveAcknowledge) : Reply(ControlCharacters.NegativeAcknowledge);
             }
 
             var value = code switch
@@ -130,7 +131,7 @@ sealed class Recorder(JsonNode state)
             };
             if (value == null)
             {
-                return [(byte)ControlCharacters.Slave, (byte)ControlCharacters.NegativeAcknowledge];
+                return Reply(ControlCharacters.NegativeAcknowledge);
             }
 
             var answer = Frame.Build(ControlCharacters.Slave, code, Pad(value, code));
