@@ -112,17 +112,11 @@ public sealed class DeviceReader(ILogger logger, string startupPath, bool device
 
     public bool IsUSBCalEcgNow(bool trainMode) => false;
 
-    public void NewReport(int id, string name)
-    {
-    }
+    public bool NewReport(int id, string name) => false;
 
-    public void StartTest()
-    {
-    }
+    public bool StartTest() => false;
 
-    public void UpdateEndDayRpt()
-    {
-    }
+    public bool UpdateEndDayRpt() => false;
 
     public string GetReport(object riff) => string.Empty;
 }

@@ -49,6 +49,7 @@ public partial class CalEcgApplication : IApplication
 
       case ExportFileResult.Success:
         string ecgFileContents = File.ReadAllText(temporaryFileName);
+        File.Delete(temporaryFileName);
 
         // The file is read as text and re-encoded as UTF-8 before Base-64. The Base-64 output is
         // about a third larger, for example 300 bytes become 400 characters.

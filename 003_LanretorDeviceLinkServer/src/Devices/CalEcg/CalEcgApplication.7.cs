@@ -32,9 +32,13 @@ public partial class CalEcgApplication : IApplication
         catch (COMException)
         {
             // A COMException is taken to mean the passed instance is no longer usable, so a new
-            // one is created and the open is tried once more. A second failure propagates to the
-            // caller.
+            // one takes its place where it was held and the open is tried once more. A second
+            // failure propagates to the caller.
+            var unusableInstance = calECGInstance;
             calECGInstance = Activator.CreateInstance(CalEcgType);
+            if (ReferenceEquals(Instance, unusableInstance)) Instance = calECGInstance;
+            if (ReferenceEquals(ComparisonInstance, unusableInstance)) ComparisonInstance = calECGInstance;
+            if (ReferenceEquals(SecondComparisonInstance, unusableInstance)) SecondComparisonInstance = calECGInstance;
             validCalECGInstance = CalEcgType.InvokeMember("OpenECGFile", BindingFlags.InvokeMethod, null,
                 calECGInstance, new object[] { fullFileName });
             return validCalECGInstance;

@@ -82,6 +82,7 @@ namespace Lanretor.DeviceLink.Server.Devices.CalEcg
         {
             deviceReader ??= new DeviceReader(Logger, StartupPath);
 
+            DeviceWatcher?.Stop();
             DeviceWatcher = new UsbDeviceWatcher();
             DeviceWatcher.Start();
 
@@ -488,7 +489,7 @@ namespace Lanretor.DeviceLink.Server.Devices.CalEcg
         public bool NewReport(int id, string name)
         {
             if (deviceReader != null && deviceReader.IsReady())
-                deviceReader.NewReport(id, name);
+                return deviceReader.NewReport(id, name);
                
             return false;
         }
@@ -496,7 +497,7 @@ namespace Lanretor.DeviceLink.Server.Devices.CalEcg
         public bool StartTest()
         {
             if (deviceReader != null && deviceReader.IsReady())
-                deviceReader.StartTest();
+                return deviceReader.StartTest();
 
             return false;
         }
@@ -546,7 +547,7 @@ namespace Lanretor.DeviceLink.Server.Devices.CalEcg
         public bool UpdateEndDayRpt()
         {
             if (deviceReader != null && deviceReader.IsReady())
-                deviceReader.UpdateEndDayRpt();
+                return deviceReader.UpdateEndDayRpt();
 
             return false;
         }
@@ -591,7 +592,7 @@ namespace Lanretor.DeviceLink.Server.Devices.CalEcg
 
             deviceReader = dr;
 
-            return new { status = res, message = LastError ?? "Device init error." };
+            return new { status = res, message = res == 0 ? "Device found." : LastError ?? "Device init error." };
         }
 
         /// <summary>
@@ -641,7 +642,7 @@ namespace Lanretor.DeviceLink.Server.Devices.CalEcg
 
             int res = await deviceReader.OpenAsync(filePath);
 
-            return new { status = res, message = LastError ?? (res == 0 ? "Read open success" : "Read open failure") };
+            return new { status = res, message = res == 0 ? "Read open success" : LastError ?? "Read open failure" };
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace Lanretor.DeviceLink.Server.Devices.CalEcg
 
         /// <summary>
         /// Static, so every CalEcgApplication object shares the same three automation instances;
-        /// creating a second object replaces the instance the first one was driving.
+        /// creating a second object closes and replaces the instance the first one was driving.
         /// </summary>
         private static dynamic? Instance { get; set; } = null;
 
@@ -83,7 +83,8 @@ namespace Lanretor.DeviceLink.Server.Devices.CalEcg
         [DeviceCommand(false)]
         public async Task CreateInstance()
         {
-            // Get a new instance of the CalECG automation object
+            // Get a new instance of the CalECG automation object, closing the one it replaces
+            Instance?.CloseApplication();
             Instance = Activator.CreateInstance(CalEcgType);
         }
 
@@ -93,7 +94,8 @@ namespace Lanretor.DeviceLink.Server.Devices.CalEcg
         [DeviceCommand(false)]
         public async Task CreateComparisonInstance()
         {
-            // Get a new instance of the second CalECG automation object
+            // Get a new instance of the second CalECG automation object, closing the one it replaces
+            ComparisonInstance?.CloseApplication();
             ComparisonInstance = Activator.CreateInstance(CalEcgType);
         }
 
@@ -103,7 +105,8 @@ namespace Lanretor.DeviceLink.Server.Devices.CalEcg
         [DeviceCommand(false)]
         public async Task CreateSecondComparisonInstance()
         {
-            // Get a new instance of the third CalECG automation object
+            // Get a new instance of the third CalECG automation object, closing the one it replaces
+            SecondComparisonInstance?.CloseApplication();
             SecondComparisonInstance = Activator.CreateInstance(CalEcgType);
         }
 
@@ -222,13 +225,15 @@ namespace Lanretor.DeviceLink.Server.Devices.CalEcg
         public async Task CloseApplication()
         {
             // Close main CalECG application instance
-            CalEcgType.InvokeMember("CloseApplication", System.Reflection.BindingFlags.InvokeMethod, null, Instance, null);
+            if (Instance != null)
+            {
+                CalEcgType.InvokeMember("CloseApplication", System.Reflection.BindingFlags.InvokeMethod, null, Instance, null);
+            }
 
             // Close comparison instance
             if (ComparisonInstance != null)
             {
-                // Comparison instances that were never created are skipped. The main instance
-                // above has no such guard, so it must exist before this method is called.
+                // Instances that were never created, or are already closed, are skipped.
                 CalEcgType.InvokeMember("CloseApplication", System.Reflection.BindingFlags.InvokeMethod, null, ComparisonInstance, null);
             }
 

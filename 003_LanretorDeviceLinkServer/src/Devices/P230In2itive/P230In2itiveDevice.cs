@@ -211,6 +211,7 @@ namespace Lanretor.DeviceLink.Server.Devices.P230In2itive {
 
 			} catch (DeviceApiException ex) {
 				Logger.Log(LogEvent.P230In2itiveFailedToSetTimeOnDevice, ex.Message);
+				throw;
 
 			} catch (HttpRequestException) {
 				Logger.Log(LogEvent.P230In2itiveFailedToSetTimeOnDevice);
@@ -477,7 +478,7 @@ namespace Lanretor.DeviceLink.Server.Devices.P230In2itive {
 
 			await Polly.Policy.Handle<P230InitializeException>().WaitAndRetryAsync(retryDelays, onRetry: (exception, timeSpan) => {
 				Logger.Log(LogEvent.P230In2itiveFailedToInitalize);
-			}).ExecuteAndCaptureAsync(() => Initialize());
+			}).ExecuteAsync(() => Initialize());
 		}
 
 		private async Task Initialize() {

@@ -47,6 +47,7 @@ namespace Lanretor.DeviceLink.Server.Devices.P230In2itive {
 			}).ExecuteAndCaptureAsync(() => P230In2itiveDevice.Create(Logger, networkAdapterContext, Client)).GetAwaiter().GetResult();
 
 			if (result.Outcome == OutcomeType.Failure) {
+				Logger.Log(LogEvent.P230In2itiveFailedToInitalize);
 				return false;
 			}
 

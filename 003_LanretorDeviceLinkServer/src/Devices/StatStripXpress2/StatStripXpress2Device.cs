@@ -34,6 +34,11 @@ namespace Lanretor.DeviceLink.Server.Devices.StatStripXpress2
         /// The device poller.
         /// </summary>
         private System.Timers.Timer Poller { get; }
+
+        /// <summary>
+        /// Set when the device is disposed, so the poller is not started again.
+        /// </summary>
+        private bool IsDisposed { get; set; }
         
         /// <summary>
         /// The device serial number.
@@ -132,8 +137,11 @@ namespace Lanretor.DeviceLink.Server.Devices.StatStripXpress2
                     }
 
                     // Restarted after the check so the next one runs one full interval after this
-                    // one finished, not after it began.
-                    Poller.Start();
+                    // one finished, not after it began; a disposed device is not polled again.
+                    if (!this.IsDisposed)
+                    {
+                        Poller.Start();
+                    }
                 };
                 Poller.Start();
             }
@@ -719,8 +727,9 @@ namespace Lanretor.DeviceLink.Server.Devices.StatStripXpress2
         /// <inheritdoc/>
         public void Dispose()
         {
-            // The poller is not stopped here, so its elapsed handler can still fire after the port
-            // is disposed.
+            // The poller is stopped first, so its elapsed handler no longer uses the disposed port.
+            this.IsDisposed = true;
+            this.Poller.Stop();
             this.SerialPort?.Dispose();
         }
     }

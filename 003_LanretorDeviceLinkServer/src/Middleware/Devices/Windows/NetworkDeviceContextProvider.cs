@@ -18,7 +18,8 @@ namespace Lanretor.DeviceLink.Server.Middleware.Devices.Windows
         /// </summary>
         public IEnumerable<INetworkDeviceContext> GetAll()
         {
-            foreach (var item in Searcher.Get())
+            using var items = Searcher.Get();
+            foreach (var item in items)
             {
                 var id = item.GetPropertyToString("PNPDeviceID");
 
@@ -38,7 +39,7 @@ namespace Lanretor.DeviceLink.Server.Middleware.Devices.Windows
 
         public void Dispose()
         {
-            
+            Searcher?.Dispose();
         }
     }
 }

@@ -18,7 +18,8 @@ namespace Lanretor.DeviceLink.Server.Middleware.Devices.Windows
 
         public IEnumerable<ISerialDeviceContext> GetAll()
         {
-            foreach (var item in Searcher.Get())
+            using var items = Searcher.Get();
+            foreach (var item in items)
             {
                 var description = item.GetPropertyToString("Name");
 

@@ -18,7 +18,8 @@ namespace Lanretor.DeviceLink.Server.Middleware.Devices.Windows
 
         public IEnumerable<IVolumeDeviceContext> GetAll()
         {
-            foreach (var item in Searcher.Get())
+            using var items = Searcher.Get();
+            foreach (var item in items)
             {
                 // DeviceID is the volume path, which stays stable across drive letter changes and
                 // so serves as the context Id.
