@@ -32,11 +32,10 @@ namespace Lanretor.Riff
 
         public override int ReadByte()
         {
-            // Entering the clipped region jumps its whole width forward from the current base
-            // position.
+            // Entering the clipped region jumps forward to its end from the current base position.
             if (BaseStream.Position >= _offsetStart && BaseStream.Position < _offsetEnd)
             {
-                BaseStream.Seek(_offsetEnd - _offsetStart, SeekOrigin.Current);
+                BaseStream.Seek(_offsetEnd - BaseStream.Position, SeekOrigin.Current);
             }
 
             return BaseStream.ReadByte();
@@ -46,10 +45,7 @@ namespace Lanretor.Riff
         {
             if (BaseStream.Position >= _offsetStart && BaseStream.Position < _offsetEnd)
             {
-                BaseStream.Seek(_offsetEnd - _offsetStart, SeekOrigin.Current);
-                // The skipped width is taken off the requested count, so a read that starts inside
-                // the region returns fewer bytes than asked.
-                count -= (int)(_offsetEnd - _offsetStart);
+                BaseStream.Seek(_offsetEnd - BaseStream.Position, SeekOrigin.Current);
             }
 
             // A read that starts before the region stops at its start; the next read steps over it.
@@ -64,8 +60,8 @@ namespace Lanretor.Riff
                 count = (int)(Length - Position);
             }
 
-            // A count that the region subtraction drove negative yields 0 bytes instead of a call
-            // with a negative count.
+            // A count that the cap drove negative (a position past the end) yields 0 bytes instead
+            // of a call with a negative count.
             return count < 0 ? 0 : BaseStream.Read(buffer, offset, count);
         }
 
@@ -80,9 +76,7 @@ namespace Lanretor.Riff
             }
             else if (origin == SeekOrigin.End)
             {
-                // Positions measured from the end are taken relative to the last byte (Length -
-                // 1), not to Length.
-                position = Length - 1 + offset;
+                position = Length + offset;
             }
             else
             {
@@ -122,20 +116,19 @@ namespace Lanretor.Riff
 
         public override void Write(byte[] buffer, int offset, int count)
         {
+            // A write that starts before the region fills up to its start, and the rest of the
+            // buffer follows the region.
+            if (BaseStream.Position < _offsetStart && BaseStream.Position + count > _offsetStart)
+            {
+                var before = (int)(_offsetStart - BaseStream.Position);
+                BaseStream.Write(buffer, offset, before);
+                count -= before;
+                offset += before;
+            }
+
             if (BaseStream.Position >= _offsetStart && BaseStream.Position < _offsetEnd)
             {
-                var seek = _offsetEnd - BaseStream.Position;
-                BaseStream.Seek(seek, SeekOrigin.Current);
-                // Bytes of the buffer that fall over the region are dropped, and the write
-                // continues past it; when nothing is left it returns without writing.
-                count -= (int)seek;
-
-                offset += (int)seek;
-
-                if (count <= 0)
-                {
-                    return;
-                }
+                BaseStream.Seek(_offsetEnd - BaseStream.Position, SeekOrigin.Current);
             }
 
             BaseStream.Write(buffer, offset, count);
@@ -158,10 +151,11 @@ namespace Lanretor.Riff
             {
                 var position = BaseStream.Position;
                 // Base positions at or after the region start are shifted back by the clipped
-                // width; position 0 is never shifted.
+                // width, and those inside it stand at the region start; position 0 is never
+                // shifted.
                 if (position > 0 && position >= _offsetStart)
                 {
-                    position -= _count;
+                    position = Math.Max(position - _count, _offsetStart);
                 }
 
                 return position;

@@ -30,10 +30,14 @@ namespace Lanretor.Riff
 
         public override int ReadByte()
         {
-            // Each hidden byte is read and discarded until the base position leaves the region.
+            // Each hidden byte is read and discarded until the base position leaves the region; a
+            // base that ends inside it ends the stream.
             while (BaseStream.Position >= _offsetStart && BaseStream.Position < _offsetEnd)
             {
-                BaseStream.ReadByte();
+                if (BaseStream.ReadByte() == -1)
+                {
+                    return -1;
+                }
             }
 
             return BaseStream.ReadByte();
@@ -70,7 +74,7 @@ namespace Lanretor.Riff
 
             if (origin == SeekOrigin.End)
             {
-                position = Length - 1 + offset;
+                position = Length + offset;
             }
 
             // Any visible target at or past the region start is shifted by the clipped width.
@@ -88,10 +92,13 @@ namespace Lanretor.Riff
         public override void WriteByte(byte value)
         {
             // Writing also advances through the hidden region by reading it, which requires a
-            // readable base stream.
+            // readable base stream; a base that ends inside it is written past the region.
             while (BaseStream.Position >= _offsetStart && BaseStream.Position < _offsetEnd)
             {
-                BaseStream.ReadByte();
+                if (BaseStream.ReadByte() == -1)
+                {
+                    BaseStream.Position = _offsetEnd;
+                }
             }
 
             BaseStream.WriteByte(value);
@@ -118,9 +125,10 @@ namespace Lanretor.Riff
             get
             {
                 var position = BaseStream.Position;
+                // Base positions inside the region stand at the region start.
                 if (position > 0 && position >= _offsetStart)
                 {
-                    position -= _count;
+                    position = Math.Max(position - _count, _offsetStart);
                 }
 
                 return position;

@@ -36,14 +36,14 @@ namespace Lanretor.Riff
 
         public override int ReadByte()
         {
-            // The base byte is read before the Length check, so one base byte is consumed on each
-            // call past Length.
-            var data = BaseStream.ReadByte();
+            // Checked before touching the base, so no base byte is consumed once Length is
+            // reached.
             if (Position >= Length)
             {
                 return EndOfStream;
             }
-            
+
+            var data = BaseStream.ReadByte();
             // An exhausted base (any negative result) becomes a zero pad byte while under Length.
             if (data < 0 && Position < Length)
             {

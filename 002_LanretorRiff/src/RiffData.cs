@@ -86,10 +86,10 @@ namespace Lanretor.Riff
                     uint sampleSizeHigh = (uint)((samples >> 32) & 0xFFFFFFFF);
 
                     chunks.Add(new ExtendedDataSizeChunk(riffSizeLow, riffSizeHigh, dataSizeLow, dataSizeHigh, sampleSizeLow, sampleSizeHigh));
-                    // The extended fmt chunk starts at 48 with a 22-byte extension, and the data
-                    // chunk header then sits at 104.
+                    // The extended fmt chunk's header starts at 48 and its 40-byte body at 56, with a
+                    // 22-byte extension, and the data then starts at 104.
                     // The channel mask names the first speaker positions, one bit each.
-                    chunks.Add(new ExtendedFormatChunk(48, 36, encoding, channels, sampleRate, byteRate, blockAlign, bitRate, 22, bitRate, (1L << channels) - 1));
+                    chunks.Add(new ExtendedFormatChunk(56, 40, encoding, channels, sampleRate, byteRate, blockAlign, bitRate, 22, bitRate, (1L << channels) - 1));
                     chunks.Add(new DataChunk(size, 104));
                     break;
                 default:

@@ -64,6 +64,8 @@ namespace Lanretor.Riff
                     // The base count is added to the overlay count so the caller sees the total.
                     return BaseStream.Read(buffer, offset + appLen, count) + appLen;
                 }
+
+                return appLen;
             }
             
             // A read that starts before the overlay stops at its start; the next read serves it.
@@ -79,8 +81,18 @@ namespace Lanretor.Riff
             var position = Position;
 
             int wrote = 0;
-            // The overlap is tested against the end of the overlay only, so the write position is
-            // assumed to be at or past _offsetStart.
+            // Bytes before the overlay go to the base.
+            if (position < _offsetStart && count > 0)
+            {
+                var beforeCount = (int)Math.Min(count, _offsetStart - position);
+                BaseStream.Write(buffer, offset, beforeCount);
+                position += beforeCount;
+                count -= beforeCount;
+                offset += beforeCount;
+            }
+
+            // The overlap is tested against the end of the overlay only, as the write position is
+            // now at or past _offsetStart.
             if (Math.Min(count, _offsetEnd - position) > 0)
             {
                 var overlapCount = Math.Min(count, (int)(_offsetEnd - position));

@@ -36,9 +36,9 @@ namespace Lanretor.Riff
         {
             var position = Position;
             // The base byte is always read to advance the position, then replaced when it falls
-            // inside the overlay.
+            // inside the overlay; the end of the base stays the end.
             var value = BaseStream.ReadByte();
-            if (position >= _offsetStart && position < _offsetEnd)
+            if (value != -1 && position >= _offsetStart && position < _offsetEnd)
             {
                 // The index is the position relative to the overlay start; offset 0 with a 44-byte
                 // array covers base bytes 0 to 43.

@@ -51,6 +51,14 @@ public class RiffTests
     }
 
     [Fact]
+    public void EightBitSamplesAreStoredUnsignedWithSilenceAt128()
+    {
+        using var stream = Wave(1, [[0], [-128], [127]], 8);
+        Assert.Equal(new byte[] { 128, 0, 255 }, stream.ToArray()[44..]);
+        Assert.Equal(new[] { 0, -128, 127 }, ReadAll(stream).Select(f => f[0]));
+    }
+
+    [Fact]
     public void WriterRefusesSamplesItCannotHold()
     {
         using var writer = new WaveWriter(new MemoryStream(), WaveEncoding.PCM, 1, 1, 8000, 8, RiffFormat.RIFF);
@@ -91,6 +99,13 @@ public class RiffTests
         var largeSizes = large.Chunks.OfType<ExtendedDataSizeChunk>().Single();
         Assert.Equal(large.Size, ((long)largeSizes.RiffSizeHigh << 32) | largeSizes.RiffSizeLow);
         Assert.Throws<FormatException>(() => RiffData.Read(new MemoryStream("NOPE0000WAVE"u8.ToArray())));
+
+        // An extensible fmt chunk after another chunk is placed where it is read.
+        var rf64File = Wave(1, [[1], [2]], 16, RiffFormat.RF64).ToArray();
+        var list = "LIST"u8.ToArray().Concat(BitConverter.GetBytes(6)).Concat("INFOab"u8.ToArray()).ToArray();
+        var moved = RiffData.Read(new MemoryStream(rf64File[..48].Concat(list).Concat(rf64File[48..]).ToArray()));
+        var extended = moved.Chunks.OfType<ExtendedFormatChunk>().Single();
+        Assert.Equal((70L, 40L), (extended.Start, extended.Size));
     }
 
     [Fact]
@@ -125,7 +140,7 @@ public class RiffTests
         {
             reader.ZeroOutsideSamples(outside, range);
         }
-        Assert.Equal(new[] { 0, 20, 30, 0, 0 }, ReadAll(new MemoryStream(outside.ToArray())).Select(f => f[0]));
+        Assert.Equal(new[] { 0, 0, 30, 40, 0 }, ReadAll(new MemoryStream(outside.ToArray())).Select(f => f[0]));
 
         var all = new Range(0, 10);
         all.AddRange(0, 5);
@@ -136,6 +151,12 @@ public class RiffTests
         }
         // The header counts exactly the frames written.
         Assert.Equal(new[] { 10, 20, 30, 40, 50 }, ReadAll(new MemoryStream(kept.ToArray())).Select(f => f[0]));
+        using var inside = new MemoryStream();
+        using (var reader = new WaveReader(Wave(1, Ramp(5))))
+        {
+            reader.RemoveOutsideSamples(inside, range);
+        }
+        Assert.Equal(new[] { 30, 40 }, ReadAll(new MemoryStream(inside.ToArray())).Select(f => f[0]));
     }
 
     [Fact]
@@ -201,11 +222,26 @@ public class RiffTests
 
     private static byte[] Bytes(int count) => Enumerable.Range(0, count).Select(i => (byte)i).ToArray();
 
-    private static byte[] ReadToEnd(Stream stream)
+    private static byte[] ReadToEnd(Stream stream, int bufferSize = 81920)
     {
         using var copy = new MemoryStream();
-        stream.CopyTo(copy);
+        var buffer = new byte[bufferSize];
+        int read;
+        while ((read = stream.Read(buffer, 0, bufferSize)) > 0)
+        {
+            copy.Write(buffer, 0, read);
+        }
         return copy.ToArray();
+    }
+
+    /// <summary>
+    /// Reads to the end on another thread, so a read that never ends fails the test.
+    /// </summary>
+    private static byte[] ReadToEndWithin(Stream stream)
+    {
+        var read = Task.Run(() => ReadToEnd(stream));
+        Assert.True(read.Wait(TimeSpan.FromSeconds(10)), "the read did not end");
+        return read.Result;
     }
 
     [Fact]
@@ -218,6 +254,37 @@ public class RiffTests
             Assert.Equal(expected, ReadToEnd(clip));
             clip.Position = 5;
             Assert.Equal(11, clip.ReadByte());
+
+            // Reads smaller than the region step over it, and stand at its start when they reach it.
+            clip.Position = 0;
+            Assert.Equal(expected, ReadToEnd(clip, 4));
+            clip.Position = 0;
+            clip.ReadExactly(new byte[4]);
+            Assert.Equal(4, clip.Position);
+            Assert.Equal(0, clip.Seek(0, SeekOrigin.End) - clip.Length);
+            Assert.Equal(-1, clip.ReadByte());
+        }
+
+        // A base placed inside the region continues after it.
+        var inside = new MemoryStream(Bytes(20)) { Position = 6 };
+        Assert.Equal(10, new ClipAdapterStream(inside, 4, 6).ReadByte());
+
+        // A base that ends inside the region ends the clipped stream.
+        Assert.Equal(Bytes(4), ReadToEndWithin(new ClipAdapterStreamLegacy(new MemoryStream(Bytes(6)), 4, 6)));
+
+        // Writes step over the region, from before it and from its start.
+        foreach (var make in new Func<Stream, Stream>[] { s => new ClipAdapterStream(s, 4, 6), s => new ClipAdapterStreamLegacy(s, 4, 6) })
+        {
+            var written = new MemoryStream(Bytes(20));
+            var clip = make(written);
+            clip.Write(new byte[] { 100, 101, 102, 103, 104, 105 }, 0, 6);
+            Assert.Equal(new byte[] { 100, 101, 102, 103, 4, 5, 6, 7, 8, 9, 104, 105, 12 }, written.ToArray()[..13]);
+
+            written = new MemoryStream(Bytes(20));
+            clip = make(written);
+            clip.ReadExactly(new byte[4]);
+            clip.Write(new byte[] { 200, 201 }, 0, 2);
+            Assert.Equal(new byte[] { 3, 4, 5, 6, 7, 8, 9, 200, 201, 12 }, written.ToArray()[3..13]);
         }
 
         foreach (var seeking in new Stream[] { new ClipAdapterStream(new MemoryStream(Bytes(20)), 4, 6), new ClipAdapterStreamLegacy(new MemoryStream(Bytes(20)), 4, 6) })
@@ -261,7 +328,22 @@ public class RiffTests
             transpose.Position = 3;
             Assert.Equal(98, transpose.ReadByte());
             Assert.Equal(4, transpose.ReadByte());
+
+            // A read of the overlay alone returns it.
+            transpose.Position = 2;
+            var overlay = new byte[2];
+            Assert.Equal(2, transpose.Read(overlay, 0, 2));
+            Assert.Equal(new byte[] { 99, 98 }, overlay);
+
+            // A write from the start goes to the base before the overlay and into the overlay.
+            transpose.Position = 0;
+            transpose.Write(new byte[] { 7, 7, 7, 7 }, 0, 4);
+            transpose.Position = 0;
+            Assert.Equal(new byte[] { 7, 7, 7, 7, 4, 5 }, ReadToEnd(transpose));
         }
+
+        // The overlay ends with a base that ends inside it.
+        Assert.Equal(new byte[] { 0, 1, 99 }, ReadToEndWithin(new TransposeAdapterStreamLegacy(new MemoryStream(Bytes(3)), 2, new byte[] { 99, 98 })));
     }
 
     [Fact]

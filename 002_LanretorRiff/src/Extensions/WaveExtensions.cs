@@ -73,9 +73,11 @@ namespace Lanretor.Riff.Extensions
             {
                 while (waveReader.CurrentSample < waveReader.Samples)
                 {
+                    // A frame is judged by its own index, taken before the read moves past it.
+                    var index = waveReader.CurrentSample;
                     var sample = waveReader.ReadSample();
 
-                    if (!range.IsWithin((int) waveReader.CurrentSample))
+                    if (!range.IsWithin((int) index))
                     {
                         // Frames outside the range stay in place as silence, so the output length
                         // equals the input length.
@@ -97,19 +99,20 @@ namespace Lanretor.Riff.Extensions
         /// <param name="range">The range.</param>
         public static void RemoveOutsideSamples(this WaveReader waveReader, Stream stream, Range range)
         {
-            // The output header is sized by the count the range gives between 1 and the input's
-            // sample count: frames are tested by CurrentSample, which counts from 1 once read.
+            // The output header is sized by the count the range gives over the input's frame
+            // indices, 0 to the sample count less one, since only those frames are written.
             using (var waveWriter = new WaveWriter(stream, waveReader.Encoding,
-                range.PositiveSamlesCountBetween(1, (int) waveReader.Samples), waveReader.Channels,
+                range.PositiveSamlesCountBetween(0, (int) waveReader.Samples - 1), waveReader.Channels,
                 waveReader.SampleRate, waveReader.BitRate, waveReader.Format))
             {
                 while (waveReader.CurrentSample < waveReader.Samples)
                 {
+                    var index = waveReader.CurrentSample;
                     var sample = waveReader.ReadSample();
 
                     // Frames outside the range are still read and then dropped, which keeps the
                     // reader moving through the input.
-                    if (range.IsWithin((int) waveReader.CurrentSample))
+                    if (range.IsWithin((int) index))
                     {
                         waveWriter.WriteSample(sample);
                     }

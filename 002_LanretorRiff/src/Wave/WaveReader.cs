@@ -113,8 +113,18 @@ namespace Lanretor.Riff.Wave
 
         public static WaveReader Open(String path)
         {
-            // The file is opened without sharing and is closed when the reader is disposed.
-            return new WaveReader(File.Open(path, FileMode.Open, FileAccess.Read, FileShare.None), false);
+            // The file is opened without sharing and is closed when the reader is disposed, or at
+            // once when it is not a wave file the reader can open.
+            var stream = File.Open(path, FileMode.Open, FileAccess.Read, FileShare.None);
+            try
+            {
+                return new WaveReader(stream, false);
+            }
+            catch
+            {
+                stream.Dispose();
+                throw;
+            }
         }
 
         private Int32 ReadSingleSample()
@@ -124,8 +134,8 @@ namespace Lanretor.Riff.Wave
             switch (BitRate)
             {
                 case 8:
-                    // 8-bit samples are read as signed bytes.
-                    return BinaryReader.ReadSByte();
+                    // 8-bit samples are stored unsigned with 128 as silence.
+                    return BinaryReader.ReadByte() - 128;
                 case 16:
                     return BinaryReader.ReadInt16();
                 case 32:

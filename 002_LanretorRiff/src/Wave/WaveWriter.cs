@@ -219,13 +219,13 @@ namespace Lanretor.Riff.Wave
             {
                 case 8:
                 {
-                    // 8-bit values are written as signed bytes, so only -128 to 127 pass.
+                    // 8-bit values are stored unsigned with 128 as silence, so only -128 to 127 pass.
                     if (value < sbyte.MinValue || value > sbyte.MaxValue)
                     {
                         throw new ArgumentException($"8 bit sample must be between '{sbyte.MinValue}' and '{sbyte.MaxValue}' inclusive.", nameof(value));
                     }
 
-                    BinaryWriter.Write((sbyte) value);
+                    BinaryWriter.Write((byte) (value + 128));
 
                     break;
                 }

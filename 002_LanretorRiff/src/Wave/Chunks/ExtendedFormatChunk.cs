@@ -21,7 +21,7 @@ namespace Lanretor.Riff.Wave.Chunks
 
         public ExtendedFormatChunk(long start, long size, WaveEncoding format, int channels, long sampleRate,
             long byteRate, int blockAlign, int bitRate, int extensionSize, int validBitRate, long channelMask) : base(
-            56, 40, format, channels, sampleRate, byteRate, blockAlign, bitRate)
+            start, size, format, channels, sampleRate, byteRate, blockAlign, bitRate)
         {
             // Each field is bounded to fit its ushort or uint slot on disk. A zero valid bit count
             // or a zero channel mask is rejected. The base constructor still limits channels to
@@ -37,7 +37,7 @@ namespace Lanretor.Riff.Wave.Chunks
             {
                 throw new ArgumentException(
                     $"Invalid bit rate, expecting a value between '1' and '{ushort.MaxValue}'",
-                    nameof(ValidBitRate));
+                    nameof(validBitRate));
             }
 
             if (channelMask < 1 || channelMask > uint.MaxValue)
