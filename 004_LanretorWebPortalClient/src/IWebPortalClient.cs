@@ -843,7 +843,7 @@ namespace Lanretor.WebPortal.Client
 
         /// <returns>Created</returns>
         /// <exception cref="ApiException">A server side error occurred.</exception>
-        System.Threading.Tasks.Task<Device> PostFileAsync(FileCreation body, System.Threading.CancellationToken cancellationToken = default);
+        System.Threading.Tasks.Task<File> PostFileAsync(FileCreation body, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>Success</returns>
         /// <exception cref="ApiException">A server side error occurred.</exception>
@@ -1273,7 +1273,7 @@ namespace Lanretor.WebPortal.Client
 
         /// <returns>Success</returns>
         /// <exception cref="ApiException">A server side error occurred.</exception>
-        System.Threading.Tasks.Task<Alert> PatchNotificationSubscriptionAsync(NotificationSubscriptionMutation body, System.Guid key, string auditAnnotation = null, System.Threading.CancellationToken cancellationToken = default);
+        System.Threading.Tasks.Task<NotificationSubscription> PatchNotificationSubscriptionAsync(NotificationSubscriptionMutation body, System.Guid key, string auditAnnotation = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>Success</returns>
         /// <exception cref="ApiException">A server side error occurred.</exception>
@@ -2079,7 +2079,7 @@ namespace Lanretor.WebPortal.Client
 
         /// <returns>Created</returns>
         /// <exception cref="ApiException">A server side error occurred.</exception>
-        System.Threading.Tasks.Task<Study> PostStudySchedulePhaseAsync(StudyPhase body, System.Threading.CancellationToken cancellationToken = default);
+        System.Threading.Tasks.Task<StudyPhase> PostStudySchedulePhaseAsync(StudyPhase body, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>Success</returns>
         /// <exception cref="ApiException">A server side error occurred.</exception>
@@ -2187,7 +2187,7 @@ namespace Lanretor.WebPortal.Client
 
         /// <returns>Success</returns>
         /// <exception cref="ApiException">A server side error occurred.</exception>
-        System.Threading.Tasks.Task<SurveySession> GetSurveyAnswerAsync(System.Guid key, string select = null, string expand = null, System.Threading.CancellationToken cancellationToken = default);
+        System.Threading.Tasks.Task<SurveyAnswer> GetSurveyAnswerAsync(System.Guid key, string select = null, string expand = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <returns>Success</returns>
         /// <exception cref="ApiException">A server side error occurred.</exception>
