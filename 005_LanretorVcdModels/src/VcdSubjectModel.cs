@@ -115,7 +115,7 @@ namespace Lanretor.Vcd.Models
         /// </summary>
         [XmlElement(ElementName = "isRandomised")]
         [JsonProperty(PropertyName = "isRandomised", NullValueHandling = NullValueHandling.Ignore)]
-        [Display(Name = "randomisationNumber")]
+        [Display(Name = "isRandomised")]
         public bool IsRandomised { get; set; }
 
 
