@@ -9,10 +9,10 @@ using Lanretor.Vcd.Models;
 using Lanretor.WebPortal.Client;
 using Newtonsoft.Json;
 
-// 001: a device type's metadata, and a parameter found by its external code.
+// Lanretor.Enumerations: a device type's metadata, and a parameter found by its external code.
 var statStrip = Lanretor.Enumerations.DeviceType.StatStripXpress2.GetAttribute<DeviceTypeAttribute>();
-Console.WriteLine($"001 device {statStrip.ExternalCode}: {statStrip.Name}");
-Console.WriteLine($"001 parameter PARAM_FEV1 is {"PARAM_FEV1".GetParameterTypeFromExternalCode()} in {ParameterType.Fev1.GetAttribute<ParameterTypeAttribute>().UnitType}");
+Console.WriteLine($"Enumerations device {statStrip.ExternalCode}: {statStrip.Name}");
+Console.WriteLine($"Enumerations parameter PARAM_FEV1 is {"PARAM_FEV1".GetParameterTypeFromExternalCode()} in {ParameterType.Fev1.GetAttribute<ParameterTypeAttribute>().UnitType}");
 
 // 002: a one second 440 Hz tone written, read back and split into its two channels.
 var wave = new MemoryStream();
