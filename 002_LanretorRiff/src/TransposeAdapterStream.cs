@@ -52,20 +52,20 @@ namespace Lanretor.Riff
             {
                 // Copies at most up to the end of the overlay; the rest of the request is read
                 // from the base after a seek past those bytes.
-                var appLen = (int)Math.Min(count, _offsetEnd - Position);
+                var overlayCount = (int)Math.Min(count, _offsetEnd - Position);
 
-                Array.Copy(_values, Position - _offsetStart, buffer, offset, appLen);
+                Array.Copy(_values, Position - _offsetStart, buffer, offset, overlayCount);
 
-                count -= appLen;
-                BaseStream.Seek(appLen, SeekOrigin.Current);
+                count -= overlayCount;
+                BaseStream.Seek(overlayCount, SeekOrigin.Current);
 
                 if (count > 0)
                 {
                     // The base count is added to the overlay count so the caller sees the total.
-                    return BaseStream.Read(buffer, offset + appLen, count) + appLen;
+                    return BaseStream.Read(buffer, offset + overlayCount, count) + overlayCount;
                 }
 
-                return appLen;
+                return overlayCount;
             }
             
             // A read that starts before the overlay stops at its start; the next read serves it.
@@ -80,7 +80,6 @@ namespace Lanretor.Riff
         {
             var position = Position;
 
-            int wrote = 0;
             // Bytes before the overlay go to the base.
             if (position < _offsetStart && count > 0)
             {
@@ -98,9 +97,8 @@ namespace Lanretor.Riff
                 var overlapCount = Math.Min(count, (int)(_offsetEnd - position));
                 // Overlapping bytes go into the array and the base is sought past them instead of
                 // being written.
-                Array.Copy(buffer, offset + wrote, _values, position - _offsetStart, overlapCount);
+                Array.Copy(buffer, offset, _values, position - _offsetStart, overlapCount);
                 BaseStream.Seek(overlapCount, SeekOrigin.Current);
-                wrote += overlapCount;
                 position += overlapCount;
                 count -= overlapCount;
                 offset += overlapCount;
@@ -109,7 +107,6 @@ namespace Lanretor.Riff
             if (count > 0)
             {
                 BaseStream.Write(buffer, offset, count);
-                wrote += count;
                 position += count;
             }
 

@@ -188,10 +188,10 @@ namespace Lanretor.Riff.Extensions
 
                 // When indexed, ".wav" is removed and "+index.wav" is appended. Otherwise every
                 // piece uses the same name in its own directory.
-                var combindedFileName =
+                var combinedFileName =
                     addSplitIndexToFileName? fileName.Replace(".wav", "") + $"+{split}.wav" : fileName;
 
-                using (var fileStream = File.Create(Path.Combine(splitDir, combindedFileName)))
+                using (var fileStream = File.Create(Path.Combine(splitDir, combinedFileName)))
                 {
                     // Whole pieces get maxSamples frames. The last partial piece gets the frames
                     // that remain, for example 1,000,000 - 2 × 441,000 = 118,000 frames.

@@ -123,7 +123,7 @@ namespace Lanretor.Riff.Wave.Chunks
             using (var writer = new BinaryWriter(stream, Encoding.ASCII, true))
             {
                 // The enum's numeric value is written as the format tag.
-                writer.Write((ushort) (int) Format);
+                writer.Write((ushort) Format);
                 writer.Write((ushort) Channels);
                 writer.Write((uint) SampleRate);
                 writer.Write((uint) ByteRate);
