@@ -14,7 +14,7 @@ var statStrip = Lanretor.Enumerations.DeviceType.StatStripXpress2.GetAttribute<D
 Console.WriteLine($"Enumerations device {statStrip.ExternalCode}: {statStrip.Name}");
 Console.WriteLine($"Enumerations parameter PARAM_FEV1 is {"PARAM_FEV1".GetParameterTypeFromExternalCode()} in {ParameterType.Fev1.GetAttribute<ParameterTypeAttribute>().UnitType}");
 
-// 002: a one second 440 Hz tone written, read back and split into its two channels.
+// Lanretor.Riff: a one second 440 Hz tone written, read back and split into its two channels.
 var wave = new MemoryStream();
 using (var writer = new WaveWriter(wave, WaveEncoding.PCM, 8000, 2, 8000, 16, RiffFormat.RIFF, leaveOpen: true))
 {
@@ -29,13 +29,13 @@ var left = new MemoryStream();
 var right = new MemoryStream();
 using (var reader = new WaveReader(wave))
 {
-    Console.WriteLine($"002 wave: {reader.Channels} channels, {reader.Samples} samples, {reader.Length().TotalSeconds} s, {wave.Length} bytes");
+    Console.WriteLine($"Riff wave: {reader.Channels} channels, {reader.Samples} samples, {reader.Length().TotalSeconds} s, {wave.Length} bytes");
     reader.SplitChannels(new List<Stream> { left, right });
 }
 using (var leftReader = new WaveReader(new MemoryStream(left.ToArray())))
 {
     leftReader.ReadSample();
-    Console.WriteLine($"002 split: left channel {leftReader.Channels} channel, {leftReader.Samples} samples, second value {leftReader.ReadSample()[0]}");
+    Console.WriteLine($"Riff split: left channel {leftReader.Channels} channel, {leftReader.Samples} samples, second value {leftReader.ReadSample()[0]}");
 }
 
 // 004: a device configuration read from the JSON a device sends.
