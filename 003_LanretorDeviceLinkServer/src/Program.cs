@@ -172,7 +172,7 @@ namespace Lanretor.DeviceLink.Server
             application.Run();
         }
 
-        public void Configure(IWebHostEnvironment enviroment,
+        public void Configure(IWebHostEnvironment environment,
                               IApplicationBuilder application,
                               IServiceProvider services,
                               IDeviceManager devices,
@@ -185,8 +185,8 @@ namespace Lanretor.DeviceLink.Server
             // without a rebuild.
             IFileProvider staticFiles = new EmbeddedFileProvider(GetType().Assembly, "Lanretor.DeviceLink.Root");
             {
-                var indexPath = Path.Combine(enviroment.ContentRootPath, "..\\..\\Root");
-                if (enviroment.IsDevelopment() && Directory.Exists(indexPath))
+                var indexPath = Path.Combine(environment.ContentRootPath, "..\\..\\Root");
+                if (environment.IsDevelopment() && Directory.Exists(indexPath))
                 {
                     staticFiles = new PhysicalFileProvider(indexPath);
                 }
@@ -202,7 +202,7 @@ namespace Lanretor.DeviceLink.Server
 
             application.UseExceptionHandler();
 
-            if (enviroment.IsDevelopment())
+            if (environment.IsDevelopment())
             {
                 // Development allows any origin without credentials; AllowAnyOrigin cannot be
                 // combined with AllowCredentials.
@@ -231,7 +231,7 @@ namespace Lanretor.DeviceLink.Server
                 });
             }
             application.UseOpenApi();
-            if (enviroment.IsDevelopment()) application.UseSwaggerUi();
+            if (environment.IsDevelopment()) application.UseSwaggerUi();
 
             // WebSockets must be enabled before routing so that controller endpoints can accept
             // upgrade requests.

@@ -85,8 +85,7 @@ public sealed class UpdatesController : BaseController
             return Ok();
         }
 
-        UpdateInfo versionInfo = await UpdateManager.CheckForUpdatesAsync();
-        UpdateInfo newVersion = versionInfo;
+        UpdateInfo newVersion = await UpdateManager.CheckForUpdatesAsync();
 
         // CheckForUpdatesAsync gives null when the current version is already the latest.
         if (newVersion is null)
@@ -112,7 +111,7 @@ public sealed class UpdatesController : BaseController
             UpdateManager.ApplyUpdatesAndRestart(newVersion);
         });
 
-        return StatusCode((int)HttpStatusCode.ResetContent);
+        return StatusCode(HttpStatusCode.ResetContent);
     }
 
     [HttpPost]
@@ -135,7 +134,7 @@ public sealed class UpdatesController : BaseController
             }
         });
 
-        return StatusCode((int)HttpStatusCode.ResetContent);
+        return StatusCode(HttpStatusCode.ResetContent);
     }
 
     #endregion

@@ -15,8 +15,7 @@ namespace Lanretor.DeviceLink.Server.Cryptography
 
             byte[] bytesEncrypted = Encrypt(bytesToBeEncrypted, passwordBytes);
 
-            var result = Convert.ToBase64String(bytesEncrypted);
-            return result;
+            return Convert.ToBase64String(bytesEncrypted);
         }
 
         static byte[] Encrypt(byte[] bytesToBeEncrypted, byte[] passwordBytes)
@@ -53,8 +52,6 @@ namespace Lanretor.DeviceLink.Server.Cryptography
 
         public static string? Decrypt(string input, string password, string mac)
         {
-            string? strResult = null;
-
             byte[] bytesToBeDecrypted = Convert.FromBase64String(input);
             byte[] passwordBytes = Encoding.UTF8.GetBytes(password);
 
@@ -68,7 +65,7 @@ namespace Lanretor.DeviceLink.Server.Cryptography
                 return result;
             }
 
-            return strResult;
+            return null;
         }
 
         static byte[] Decrypt(byte[] bytesToBeDecrypted, byte[] passwordBytes)

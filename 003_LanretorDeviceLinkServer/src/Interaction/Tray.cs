@@ -51,7 +51,7 @@ namespace Lanretor.DeviceLink.Server.Interaction
             this.NotifyIcon.BalloonTipClosed += (sender, e) => OnBalloonClick = null;
 
             // Goes through the setter so the icon is set from the start.
-            this.Status = TrayStatus. None;
+            this.Status = TrayStatus.None;
         }
 
 

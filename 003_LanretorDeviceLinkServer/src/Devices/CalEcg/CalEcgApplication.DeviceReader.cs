@@ -386,8 +386,7 @@ namespace Lanretor.DeviceLink.Server.Devices.CalEcg
         {
             if (deviceReader != null && deviceReader.IsReady())
             {
-                dynamic dynWarnings = deviceReader.GetWarnings();
-                return dynWarnings;
+                return deviceReader.GetWarnings();
             }
             else
             {
@@ -712,7 +711,7 @@ namespace Lanretor.DeviceLink.Server.Devices.CalEcg
             return new { status = -1, message = "" };
         }
 
-        #region Device Event Handerers
+        #region Device Event Handlers
 
         private void DeviceReader_OnProcessReport(CalEcgApplication app, dynamic report)
         {
@@ -743,7 +742,7 @@ namespace Lanretor.DeviceLink.Server.Devices.CalEcg
         }
 
 
-        #endregion //Device Event Handerers
+        #endregion //Device Event Handlers
 
         #region IAsyncDisposable Members
 

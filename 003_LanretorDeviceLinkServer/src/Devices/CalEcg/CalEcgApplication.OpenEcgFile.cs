@@ -22,12 +22,12 @@ public partial class CalEcgApplication : IApplication
     /// </summary>
     public async Task<int> OpenEcgFile(string fullFileName, dynamic calECGInstance)
     {
-        dynamic validCalECGInstance;
+        dynamic result;
         try
         {
-            validCalECGInstance = CalEcgType.InvokeMember("OpenECGFile", BindingFlags.InvokeMethod, null,
+            result = CalEcgType.InvokeMember("OpenECGFile", BindingFlags.InvokeMethod, null,
                 calECGInstance, new object[] { fullFileName });
-            return validCalECGInstance;
+            return result;
         }
         catch (COMException)
         {
@@ -39,9 +39,9 @@ public partial class CalEcgApplication : IApplication
             if (ReferenceEquals(Instance, unusableInstance)) Instance = calECGInstance;
             if (ReferenceEquals(ComparisonInstance, unusableInstance)) ComparisonInstance = calECGInstance;
             if (ReferenceEquals(SecondComparisonInstance, unusableInstance)) SecondComparisonInstance = calECGInstance;
-            validCalECGInstance = CalEcgType.InvokeMember("OpenECGFile", BindingFlags.InvokeMethod, null,
+            result = CalEcgType.InvokeMember("OpenECGFile", BindingFlags.InvokeMethod, null,
                 calECGInstance, new object[] { fullFileName });
-            return validCalECGInstance;
+            return result;
         }
     }
 
@@ -54,14 +54,13 @@ public partial class CalEcgApplication : IApplication
         // other's temp file.
         var tempFile = Path.Combine(tempDir, Guid.NewGuid().ToString() + ".xml");
         File.WriteAllText(tempFile, hl7String);
-        var task = OpenEcgFile(tempFile, SecondComparisonInstance);
         // Load and decode ECG file
-        var x = await task;
+        var result = await OpenEcgFile(tempFile, SecondComparisonInstance);
         // These display steps run only after the file has been opened in the same second instance.
         RepBeatSuperImposition(true, SecondComparisonInstance);
         VisualizeVectorMagnitude(true, SecondComparisonInstance);
         ShowQTc(true, SecondComparisonInstance);
         IsLaunched = true;
-        return x;
+        return result;
     }
 }

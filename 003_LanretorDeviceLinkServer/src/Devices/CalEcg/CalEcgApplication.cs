@@ -152,9 +152,7 @@ namespace Lanretor.DeviceLink.Server.Devices.CalEcg
         {
             // The result is cast to int, so a non-numeric return from the automation object throws
             // instead of being returned.
-            var result = (int) calECGInstance.OpenHL7ECG(fullFileName);
-
-            return result;
+            return (int) calECGInstance.OpenHL7ECG(fullFileName);
         }
 
         /// <summary>
@@ -167,7 +165,7 @@ namespace Lanretor.DeviceLink.Server.Devices.CalEcg
             {
                 // ShowWin takes the argument 1 to maximise. The other branch passes no arguments
                 // and leaves the window size to the automation object.
-                CalEcgType.InvokeMember("ShowWin", System.Reflection.BindingFlags.InvokeMethod, null, Instance, new object[] { (int)1 });
+                CalEcgType.InvokeMember("ShowWin", System.Reflection.BindingFlags.InvokeMethod, null, Instance, new object[] { 1 });
             }
             else
             {
@@ -183,7 +181,7 @@ namespace Lanretor.DeviceLink.Server.Devices.CalEcg
         {
             if (isMaximized)
             {
-                CalEcgType.InvokeMember("ShowWin", System.Reflection.BindingFlags.InvokeMethod, null, ComparisonInstance, new object[] { (int)1 });
+                CalEcgType.InvokeMember("ShowWin", System.Reflection.BindingFlags.InvokeMethod, null, ComparisonInstance, new object[] { 1 });
             }
             else
             {
@@ -199,7 +197,7 @@ namespace Lanretor.DeviceLink.Server.Devices.CalEcg
         {
             if (isMaximized)
             {
-                CalEcgType.InvokeMember("ShowWin", System.Reflection.BindingFlags.InvokeMethod, null, SecondComparisonInstance, new object[] { (int)1 });
+                CalEcgType.InvokeMember("ShowWin", System.Reflection.BindingFlags.InvokeMethod, null, SecondComparisonInstance, new object[] { 1 });
             }
             else
             {

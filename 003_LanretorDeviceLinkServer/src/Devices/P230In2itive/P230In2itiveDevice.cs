@@ -58,8 +58,7 @@ namespace Lanretor.DeviceLink.Server.Devices.P230In2itive {
 			// Get information about this device
 
 			try {
-				var deviceInformation = await Client.GetAsync<DeviceInformationWrapper>(new Uri("/device", UriKind.Relative), "application/json");
-				return deviceInformation;
+				return await Client.GetAsync<DeviceInformationWrapper>(new Uri("/device", UriKind.Relative), "application/json");
 
 			} catch (HttpRequestException ex) {
 				Logger.Log(LogEvent.P230In2itiveFailedDeviceIdentification);

@@ -9,7 +9,6 @@ using Lanretor.DeviceLink.Server.Resources;
 
 namespace Lanretor.DeviceLink.Server.Devices.StatStripXpress2
 {
-    using Devices = Lanretor.DeviceLink.Server.Devices.StatStripXpress2.Models;
     using GenericModels = Lanretor.DeviceLink.Server.Devices.Generic.Models;
 
     /// <summary>
@@ -185,7 +184,7 @@ namespace Lanretor.DeviceLink.Server.Devices.StatStripXpress2
         }
 
         [DeviceCommand]
-        public async Task<List<Devices.BloodGlucoseResult>> GetResults()
+        public async Task<List<Models.BloodGlucoseResult>> GetResults()
         {
             // Each command first re-reads the settings, which costs one round trip to the meter
             // before the real command is sent.
@@ -201,10 +200,10 @@ namespace Lanretor.DeviceLink.Server.Devices.StatStripXpress2
                 string data = null;
 
                 // Send 'Get results' command, retrying on failure
-                for (int i = 0; i < Devices.Constants.RetryAttempts; i++)
+                for (int i = 0; i < Models.Constants.RetryAttempts; i++)
                 {
                     // Send command
-                    data = await this.StringCommand(Devices.Constants.GetResultsCommand, 13610, 24000);
+                    data = await this.StringCommand(Models.Constants.GetResultsCommand, 13610, 24000);
                     Logger.Log(LogEvent.StatStripXpress2RawCommandData, data);
 
                     if (this.CheckData(data) == true)
@@ -216,7 +215,7 @@ namespace Lanretor.DeviceLink.Server.Devices.StatStripXpress2
                         Logger.Log(LogEvent.StatStripXpress2SendCommandFailed, i + 1);
                         // After the last failed attempt the method returns null instead of
                         // throwing, so callers must handle a null list.
-                        if (i + 1 == Devices.Constants.RetryAttempts)
+                        if (i + 1 == Models.Constants.RetryAttempts)
                         {
                             Logger.Log(LogEvent.StatStripXpress2CommandFailedCritical );
                             return null;
@@ -226,11 +225,11 @@ namespace Lanretor.DeviceLink.Server.Devices.StatStripXpress2
                 Logger.Log(LogEvent.StatStripXpress2CRCPassed);
 
                 // Parse response
-                var results = new List<Devices.BloodGlucoseResult>();
+                var results = new List<Models.BloodGlucoseResult>();
                 // Replies are framed as a "[" line, data lines, a checksum line and a "]" line;
                 // the bracket lines are skipped and the checksum line is dropped by the field
                 // count test.
-                var rows = data.Split(new string[] { Devices.Constants.CrLf }, StringSplitOptions.RemoveEmptyEntries);
+                var rows = data.Split(new string[] { Models.Constants.CrLf }, StringSplitOptions.RemoveEmptyEntries);
                 foreach (var row in rows)
                 {
                     if(row == "[" || row == "]")
@@ -241,7 +240,7 @@ namespace Lanretor.DeviceLink.Server.Devices.StatStripXpress2
                     var fields = row.Split(',');
                     // Rows with any other number of comma-separated fields are skipped without
                     // error.
-                    if (fields.Count() == Devices.Constants.ResultFieldCount)
+                    if (fields.Count() == Models.Constants.ResultFieldCount)
                     {
                         var field = this.ParseResult(fields);
                         if(field != null)
@@ -274,10 +273,10 @@ namespace Lanretor.DeviceLink.Server.Devices.StatStripXpress2
             try
             {
                 string data = null;
-                for(int i = 0; i < Devices.Constants.RetryAttempts; i++)
+                for(int i = 0; i < Models.Constants.RetryAttempts; i++)
                 {
                     // Send command
-                    data = await this.StringCommand(Devices.Constants.GetDateTimeCommand, 26);
+                    data = await this.StringCommand(Models.Constants.GetDateTimeCommand, 26);
                     Logger.Log(LogEvent.StatStripXpress2RawCommandData, data);
 
                     if (this.CheckData(data) == true)
@@ -287,7 +286,7 @@ namespace Lanretor.DeviceLink.Server.Devices.StatStripXpress2
                     else
                     {
                         Logger.Log(LogEvent.StatStripXpress2SendCommandFailed,  i + 1);
-                        if (i + 1 == Devices.Constants.RetryAttempts)
+                        if (i + 1 == Models.Constants.RetryAttempts)
                         {
                             Logger.Log(LogEvent.StatStripXpress2CommandFailedCritical);
                             return null;
@@ -297,7 +296,7 @@ namespace Lanretor.DeviceLink.Server.Devices.StatStripXpress2
                 Logger.Log(LogEvent.StatStripXpress2CRCPassed);
 
                 // Parse response
-                var rows = data.Split(new string[] { Devices.Constants.CrLf }, StringSplitOptions.RemoveEmptyEntries);
+                var rows = data.Split(new string[] { Models.Constants.CrLf }, StringSplitOptions.RemoveEmptyEntries);
                 foreach (var row in rows)
                 {
                     if (row == "[" || row == "]")
@@ -306,7 +305,7 @@ namespace Lanretor.DeviceLink.Server.Devices.StatStripXpress2
                     }
 
                     var fields = row.Split(',');
-                    if (fields.Count() == Devices.Constants.DateTimeFieldCount)
+                    if (fields.Count() == Models.Constants.DateTimeFieldCount)
                     {
                         var dateTime = this.ParseDateTime(fields);
                         if(dateTime.HasValue == true)
@@ -354,10 +353,10 @@ namespace Lanretor.DeviceLink.Server.Devices.StatStripXpress2
 
             Logger.Log(LogEvent.StatStripXpress2RawCommandData, commandString.ToString());
 
-            for (int i = 0; i < Devices.Constants.RetryAttempts; i++)
+            for (int i = 0; i < Models.Constants.RetryAttempts; i++)
             {
                 //// Send command
-                var result = await this.StringCommand(Devices.Constants.SetDateTimeCommand, commandString.ToString());
+                var result = await this.StringCommand(Models.Constants.SetDateTimeCommand, commandString.ToString());
                 // Set commands wait for a single-byte reply, and only an exact "P" counts as
                 // accepted.
                 if (this.IsPass(result) == true)
@@ -383,17 +382,17 @@ namespace Lanretor.DeviceLink.Server.Devices.StatStripXpress2
         /// connection check itself calls it.
         /// </summary>
         [DeviceCommand]
-        public async Task<Devices.DeviceSettings> GetSettings()
+        public async Task<Models.DeviceSettings> GetSettings()
         {
             try
             {
                 string data = null;
 
                 // Send 'Get settings' command, retrying on failure
-                for (int i = 0; i < Devices.Constants.RetryAttempts; i++)
+                for (int i = 0; i < Models.Constants.RetryAttempts; i++)
                 {
                     // Send command
-                    data = await this.StringCommand(Devices.Constants.GetSettingsCommand, 49);
+                    data = await this.StringCommand(Models.Constants.GetSettingsCommand, 49);
                     Logger.Log(LogEvent.StatStripXpress2RawCommandData, data);
 
                     if (this.CheckData(data) == true)
@@ -403,7 +402,7 @@ namespace Lanretor.DeviceLink.Server.Devices.StatStripXpress2
                     else
                     {
                         Logger.Log(LogEvent.StatStripXpress2DataIntegrityFailed, i + 1);
-                        if (i + 1 == Devices.Constants.RetryAttempts)
+                        if (i + 1 == Models.Constants.RetryAttempts)
                         {
                             Logger.Log(LogEvent.StatStripXpress2CommandFailedCritical);
                             return null;
@@ -413,7 +412,7 @@ namespace Lanretor.DeviceLink.Server.Devices.StatStripXpress2
                 Logger.Log(LogEvent.StatStripXpress2CRCPassed);
 
                 // Parse response
-                var rows = data.Split(new string[] { Devices.Constants.CrLf }, StringSplitOptions.RemoveEmptyEntries);
+                var rows = data.Split(new string[] { Models.Constants.CrLf }, StringSplitOptions.RemoveEmptyEntries);
                 foreach (var row in rows)
                 {
                     if (row == "[" || row == "]")
@@ -425,7 +424,7 @@ namespace Lanretor.DeviceLink.Server.Devices.StatStripXpress2
                     // Rows are filtered here by the date/time field count, and ParseSettings then
                     // returns null unless the count also equals the settings field count, so
                     // settings are only returned when those two constants are equal.
-                    if (fields.Count() == Devices.Constants.DateTimeFieldCount)
+                    if (fields.Count() == Models.Constants.DateTimeFieldCount)
                     {
                         var settings = this.ParseSettings(fields);
                         if (settings != null)
@@ -444,7 +443,7 @@ namespace Lanretor.DeviceLink.Server.Devices.StatStripXpress2
         }
 
         [DeviceCommand]
-        public async Task<GenericModels.IsSuccessResult> ConfigureSettings(Devices.DeviceSettings settings)
+        public async Task<GenericModels.IsSuccessResult> ConfigureSettings(Models.DeviceSettings settings)
         {
             // No connection check is made before the settings are written.
             Logger.Log(LogEvent.StatStripXpress2ConfigureSettings);
@@ -464,10 +463,10 @@ namespace Lanretor.DeviceLink.Server.Devices.StatStripXpress2
 
             Logger.Log(LogEvent.StatStripXpress2RawCommandData, commandString.ToString());
 
-            for (int i = 0; i < Devices.Constants.RetryAttempts; i++)
+            for (int i = 0; i < Models.Constants.RetryAttempts; i++)
             {
                 //// Send command
-                var result = await this.StringCommand(Devices.Constants.ConfigureSettingsCommand, commandString.ToString());
+                var result = await this.StringCommand(Models.Constants.ConfigureSettingsCommand, commandString.ToString());
                 if (this.IsPass(result) == true)
                 {
                     return new GenericModels.IsSuccessResult
@@ -506,10 +505,10 @@ namespace Lanretor.DeviceLink.Server.Devices.StatStripXpress2
 
             Logger.Log(LogEvent.StatStripXpress2RawCommandData, command.ToString());
 
-            for (int i = 0; i < Devices.Constants.RetryAttempts; i++)
+            for (int i = 0; i < Models.Constants.RetryAttempts; i++)
             {
                 //// Send command
-                var result = await this.StringCommand(Devices.Constants.ClearResultsCommand, command.ToString());
+                var result = await this.StringCommand(Models.Constants.ClearResultsCommand, command.ToString());
                 if (this.IsPass(result) == true)
                 {
                     return new GenericModels.IsSuccessResult
@@ -545,14 +544,14 @@ namespace Lanretor.DeviceLink.Server.Devices.StatStripXpress2
         /// </summary>
         /// <param name="fields">Fields to parse.</param>
         /// <returns>Blood glucose result</returns>
-        private Devices.BloodGlucoseResult ParseResult(string[] fields)
+        private Models.BloodGlucoseResult ParseResult(string[] fields)
         {
-            if (fields.Count() != Devices.Constants.ResultFieldCount)
+            if (fields.Count() != Models.Constants.ResultFieldCount)
             {
                 return null;
             }
 
-            return new Devices.BloodGlucoseResult
+            return new Models.BloodGlucoseResult
             {
                 TestName = fields[0].Trim(),
                 ResultValue = this.MapOutOfRangeValues(fields[1].Trim()),
@@ -586,7 +585,7 @@ namespace Lanretor.DeviceLink.Server.Devices.StatStripXpress2
         /// <returns>Nullable DateTime instance.</returns>
         private DateTime? ParseDateTime(string[] fields)
         {
-            if (fields.Count() != Devices.Constants.DateTimeFieldCount)
+            if (fields.Count() != Models.Constants.DateTimeFieldCount)
             {
                 return null;
             }
@@ -615,14 +614,14 @@ namespace Lanretor.DeviceLink.Server.Devices.StatStripXpress2
         /// </summary>
         /// <param name="fields">The device settings fields.</param>
         /// <returns>Device Settings instance.</returns>
-        private Devices.DeviceSettings ParseSettings(string[] fields)
+        private Models.DeviceSettings ParseSettings(string[] fields)
         {
-            if (fields.Count() != Devices.Constants.SettingsFieldCount)
+            if (fields.Count() != Models.Constants.SettingsFieldCount)
             {
                 return null;
             }
 
-            return new Devices.DeviceSettings
+            return new Models.DeviceSettings
             {
                 MonitorBoardId = fields[0].Trim(),
                 Type = Helpers.HexStringToByte(fields[1].Trim()),
@@ -640,17 +639,17 @@ namespace Lanretor.DeviceLink.Server.Devices.StatStripXpress2
         private bool CheckData(string data)
         {
             // Ends with CrLf, end data char, CrLf?
-            if (data.EndsWith($"{Devices.Constants.CrLf}{Devices.Constants.EndDataChar}{Devices.Constants.CrLf}") == false)
+            if (data.EndsWith($"{Models.Constants.CrLf}{Models.Constants.EndDataChar}{Models.Constants.CrLf}") == false)
             {
                 return false;
             }
 
             // Get CRC and data strings
-            var allData = data.Substring(0, data.Length - Devices.Constants.CrcOffSetFromEnd);
-            var crc = data.Substring(data.Length - Devices.Constants.CrcOffSetFromEnd, Devices.Constants.CrcOffSetFromEnd);
+            var allData = data.Substring(0, data.Length - Models.Constants.CrcOffSetFromEnd);
+            var crc = data.Substring(data.Length - Models.Constants.CrcOffSetFromEnd, Models.Constants.CrcOffSetFromEnd);
 
             // Data ends with CrLf
-            if (allData.EndsWith(Devices.Constants.CrLf) == false)
+            if (allData.EndsWith(Models.Constants.CrLf) == false)
             {
                 return false;
             }

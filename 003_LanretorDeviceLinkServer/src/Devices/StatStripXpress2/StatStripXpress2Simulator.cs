@@ -168,12 +168,12 @@ namespace Lanretor.DeviceLink.Server.Devices.StatStripXpress2
         /// </summary>
         static DateTime Generate(Random random)
         {
-            var gen = new DateTime(year: 1990, month: 1, day: 1);
+            var start = new DateTime(year: 1990, month: 1, day: 1);
 
             // This must stay positive for random.Next, which holds while the clock is later than
             // the start of 1990.
-            var range = (DateTime.Today - gen).Days;
-            return gen.AddDays(random.Next(range))
+            var range = (DateTime.Today - start).Days;
+            return start.AddDays(random.Next(range))
                 .AddHours(random.Next(0, 24))
                 .AddMinutes(random.Next(0, 60))
                 .AddSeconds(random.Next(0, 60));

@@ -50,21 +50,21 @@ namespace Lanretor.DeviceLink.Server.Devices.VitaloJak2
                     logFile.SubjectNumber = subjectNumberMatch.Value.Trim(' ');
                     
 
-                    string deviceLine = reader.ReadLine();
+                    string microphoneLine = reader.ReadLine();
 
-                    Match deviceMatch = Regex.Match(deviceLine, RecordingFilePattern);
+                    Match microphoneMatch = Regex.Match(microphoneLine, RecordingFilePattern);
 
                     // A header line not matching the pattern gives an empty identifier rather than
                     // an error.
-                    logFile.MicrophoneIdentifier = deviceMatch.Value;
+                    logFile.MicrophoneIdentifier = microphoneMatch.Value;
 
 
 
-                    string consultLine = reader.ReadLine();
+                    string sensorLine = reader.ReadLine();
 
-                    Match consultMatch = Regex.Match(consultLine, RecordingFilePattern);
+                    Match sensorMatch = Regex.Match(sensorLine, RecordingFilePattern);
 
-                    logFile.SensorIdentifier = consultMatch.Value;
+                    logFile.SensorIdentifier = sensorMatch.Value;
 
 
                     while (!reader.EndOfStream)

@@ -41,18 +41,14 @@ namespace Lanretor.DeviceLink.Server.Middleware.Applications
 
         public IEnumerable<Guid> GetApplications()
         {
-            var externalCodes = Applications.Select(d => d.Value.externalCode);
-
-            return externalCodes;
+            return Applications.Select(d => d.Value.externalCode);
         }
 
 
         public IApplication GetApplication(Guid externalCode)
         {
             // Returns null when no application has this code.
-            IApplication application = Applications.Where(d => d.Value.externalCode == externalCode).Select(d => d.Value.data).SingleOrDefault();
-
-            return application;
+            return Applications.Where(d => d.Value.externalCode == externalCode).Select(d => d.Value.data).SingleOrDefault();
         }
     }
 }

@@ -149,17 +149,13 @@ namespace Lanretor.DeviceLink.Server.Middleware.Devices
         {
             // External codes are regenerated on each reconnect, so a device that drops and returns
             // gets a new Guid.
-            var externalCodes = Devices.Select(d => d.Value.externalCode);
-
-            return externalCodes;
+            return Devices.Select(d => d.Value.externalCode);
         }
 
         public IDevice GetDevice(Guid externalCode)
         {
             // Returns null when no device has this code.
-            IDevice device = Devices.Where(d => d.Value.externalCode == externalCode).Select(d => d.Value.data).SingleOrDefault();
-
-            return device;
+            return Devices.Where(d => d.Value.externalCode == externalCode).Select(d => d.Value.data).SingleOrDefault();
         }
 
 

@@ -11,9 +11,7 @@ namespace Lanretor.DeviceLink.Server.Middleware.Devices
         /// </summary>
         public static string GetPropertyToString(this ManagementBaseObject item, string name)
         {
-            var value = item.Properties.Cast<PropertyData>().SingleOrDefault(p => p.Name == name)?.Value?.ToString();
-
-            return value;
+            return item.Properties.Cast<PropertyData>().SingleOrDefault(p => p.Name == name)?.Value?.ToString();
         }
     }
 }

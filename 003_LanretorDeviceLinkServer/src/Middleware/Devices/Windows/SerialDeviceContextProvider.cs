@@ -21,11 +21,11 @@ namespace Lanretor.DeviceLink.Server.Middleware.Devices.Windows
             using var items = Searcher.Get();
             foreach (var item in items)
             {
-                var description = item.GetPropertyToString("Name");
+                var name = item.GetPropertyToString("Name");
 
                 // Takes the first COMn in the name, so a name like "USB Serial (COM12)" gives port
                 // COM12; an entity without a name has none.
-                var result = Regex.Match(description ?? string.Empty, @"COM\d+");
+                var result = Regex.Match(name ?? string.Empty, @"COM\d+");
 
                 var port = result.Value;
 
@@ -35,7 +35,7 @@ namespace Lanretor.DeviceLink.Server.Middleware.Devices.Windows
                     yield return new SerialDeviceContext
                     {
                         Id = item.GetPropertyToString("PNPDeviceID"),
-                        Name = description,
+                        Name = name,
                         Port = port
                     };
                 }
