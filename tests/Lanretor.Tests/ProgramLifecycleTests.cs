@@ -40,7 +40,7 @@ public class ProgramLifecycleTests
     }
 
     private static string Icon(string name) =>
-        Convert.ToHexStringLower(SHA256.HashData(File.ReadAllBytes(Path.Combine(ServerProcess.Root, "003_LanretorDeviceLinkServer", "src", "Resources", name + ".ico"))))[..12];
+        Convert.ToHexStringLower(SHA256.HashData(File.ReadAllBytes(Path.Combine(ServerProcess.Root, "Lanretor.DeviceLink.Server", "src", "Resources", name + ".ico"))))[..12];
 
     [Fact]
     public async Task UpdatesOfferedByTheFeedAreListedDownloadedAndApplied()

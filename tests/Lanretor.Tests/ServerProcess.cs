@@ -243,7 +243,7 @@ public sealed class ServerProcess : IDisposable
         }
     }
 
-    private static string ServerAssembly => BuildOutput("003_LanretorDeviceLinkServer", "Lanretor.DeviceLink.Server.dll");
+    private static string ServerAssembly => BuildOutput("Lanretor.DeviceLink.Server", "Lanretor.DeviceLink.Server.dll");
 
     /// <summary>
     /// A project's build output, beside this test project's in the same configuration.
