@@ -38,12 +38,12 @@ using (var leftReader = new WaveReader(new MemoryStream(left.ToArray())))
     Console.WriteLine($"Riff split: left channel {leftReader.Channels} channel, {leftReader.Samples} samples, second value {leftReader.ReadSample()[0]}");
 }
 
-// 004: a device configuration read from the JSON a device sends.
+// Lanretor.WebPortal.Client: a device configuration read from the JSON a device sends.
 var configuration = JsonConvert.DeserializeObject<DeviceConfiguration>(
     """{"resource":[{"type":"vxc","subType":"lang","version":"2.1","text":"English"},{"type":"app","version":"1.0.90","softwareFileName":"app.bin"}]}""");
 foreach (var resource in configuration.Resource)
 {
-    Console.WriteLine($"004 resource {resource.Type} {resource.Version} {resource.Text ?? resource.SoftwareFileName}");
+    Console.WriteLine($"Web portal resource {resource.Type} {resource.Version} {resource.Text ?? resource.SoftwareFileName}");
 }
 
 // 005: a VCD document serialized to XML and parsed back, then wrapped for a device.
