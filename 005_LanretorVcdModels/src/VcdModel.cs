@@ -1,181 +1,122 @@
-using System;
-using System.Globalization;
-using Lanretor.Vcd.Models;
-using Lanretor.Vcd.Interfaces;
-using System.Xml.Serialization;
-using Newtonsoft.Json;
-using System.ComponentModel.DataAnnotations;
 using System.Collections.ObjectModel;
 using System.Xml;
-using Lanretor.Vcd;
+using System.Xml.Serialization;
+using Newtonsoft.Json;
+using Lanretor.Vcd.Models.EDiaryV2;
 
 namespace Lanretor.Vcd.Models
 {
-    /// <summary>
-    /// Describes a Vcd guid & version part of a schema. Should not be used by itself
-    /// </summary>
-    public abstract class BaseVcdModel
-    {
-        /// <summary>
-        /// Creates a base Vcd guid part of the schema with the version set to 1
-        /// </summary>
-        /// <returns>The Vcd with the id and version set</returns>
-        public static VcdModel Create()
-        {
-            // Create is declared on the abstract base but always returns the concrete VcdModel,
-            // starting at version 1 with a new random id.
-            return new VcdModel
-            {
-                Id = Guid.NewGuid(),
-                Version = 1
-            };
-        }
+	/// <summary>
+	/// Top-level document; every section is optional and a null collection is left out of the JSON.
+	/// </summary>
+	[XmlRoot(ElementName = "vcd")]
+	public class VcdModel : BaseVcdModel
+	{
+		/// <summary>
+		/// Each collection uses a singular element name with no wrapper, so entries appear as
+		/// repeated sibling elements.
+		/// </summary>
+		[XmlElement(ElementName = "error")]
+		[JsonProperty(PropertyName = "error", NullValueHandling = NullValueHandling.Ignore)]
+		public Collection<VcdErrorModel> Errors { get; set; }
 
-        /// <summary>
-        /// Id as a string
-        /// </summary>
-        [Required]
-        [XmlAttribute(AttributeName = "id")]
-        [JsonProperty(PropertyName = "_id")]
-        public string IdRaw
-        {
-            get;
-            set;
-        }
+		[XmlElement(ElementName = "study")]
+		[JsonProperty(PropertyName = "study", NullValueHandling = NullValueHandling.Ignore)]
+		public Collection<VcdStudyModel> Studies { get; set; }
 
-        /// <summary>
-        /// Id as a guid
-        /// </summary>
-        [XmlIgnore]
-        [JsonIgnore]
-        public Guid Id
-        {
-            // The id is stored only as text because that is the form serialized to XML and JSON.
-            // This getter parses it on every read and throws if IdRaw is null or not a guid.
-            get { return IdRaw.ToGuid(); }
-            set { IdRaw = value.ToString(); }
-        }
+		[XmlElement(ElementName = "studyRegistrationInfo")]
+		[JsonProperty(PropertyName = "studyRegistrationInfo", NullValueHandling = NullValueHandling.Ignore)]
+		public Collection<VcdStudyRegistrationInfoModel> StudyRegistrations { get; set; }
 
-        /// <summary>
-        /// Version as a string
-        /// </summary>
-        [XmlAttribute(AttributeName = "version")]
-        [JsonProperty(PropertyName = "_version")]
-        public string VersionRaw
-        {
-            get;
-            set;
-        }
+		/// <summary>
+		/// Configurations and Resources both hold VcdConfigModel under different element names; a
+		/// reader that handles only one will not see entries sent under the other.
+		/// </summary>
+		[System.Obsolete("Use 'Resources' collection instead. This method will be removed in future editions of Vcd.")]
+		[XmlElement(ElementName = "config")]
+		[JsonProperty(PropertyName = "config", NullValueHandling = NullValueHandling.Ignore)]
+		public Collection<VcdConfigModel> Configurations { get; set; }
 
-        /// <summary>
-        /// Version as an integer
-        /// </summary>
-        [XmlIgnore]
-        [JsonIgnore]
-        public int Version
-        {
-            // A null VersionRaw reads as 0, because Convert.ToInt32 returns 0 for null.
-            // Non-numeric text throws.
-            get { return VersionRaw.ToInteger(); }
-            // Invariant culture keeps the digits plain regardless of the current culture.
-            set { VersionRaw = value.ToString(CultureInfo.InvariantCulture); }
-        }
-    }
+		[XmlElement(ElementName = "resource")]
+		[JsonProperty(PropertyName = "resource", NullValueHandling = NullValueHandling.Ignore)]
+		public Collection<VcdConfigModel> Resources { get; set; }
 
-    /// <summary>
-    /// Describes a Vcd Blood Pressure Session with id, subject id and Blood Pressure Tests
-    /// </summary>
-    public class VcdBloodPressureSessionModel : VcdGenericSessionModel, IVcdNoteable, IDeviceSessionModel
-    {
-        /// <summary>
-        /// Creates a Vcd Blood Pressure Session, as part of a Vcd, with session id, subject id and visit id set
-        /// </summary>
-        /// <param name="bloodPressureSessionId">A blood pressure session id</param>
-        /// <param name="subjectId">A subject id</param>
-        /// <param name="visitId">A visit id</param>
-        /// <param name="occurred">The time the blood pressure session occurred</param>
-        /// <returns>A Vcd Blood Pressure Session</returns>
-        public static VcdBloodPressureSessionModel Create(Guid bloodPressureSessionId, Guid subjectId, Guid visitId, DateTimeOffset occurred)
-        {
-            // Only the identifiers and the time are set here. Tests and Notes stay null until they
-            // are assigned, and they are left out of JSON while null.
-            return new VcdBloodPressureSessionModel
-            {
-                Id = bloodPressureSessionId,
-                SubjectId = subjectId,
-                VisitId = visitId,
-                Occurred = occurred,
-            };
-        }
+		/// <summary>
+		/// Single object, not a collection, so at most one registration element is bound.
+		/// </summary>
+		[XmlElement(ElementName = "registration")]
+		[JsonProperty(PropertyName = "registration", NullValueHandling = NullValueHandling.Ignore)]
+		public VcdRegistration Registration { get; set; }
 
-        /// <summary>
-        /// The person conducting the blood pressure measurements
-        /// </summary>
-        [XmlElement("technician")]
-        [JsonProperty(PropertyName = "technician", NullValueHandling = NullValueHandling.Ignore)]
-        [Display(Name = "technician")]
-        public string Technician { get; set; }
+		[XmlElement(ElementName = "site")]
+		[JsonProperty(PropertyName = "site", NullValueHandling = NullValueHandling.Ignore)]
+		public Collection<VcdSiteModel> Sites { get; set; }
 
-        /// <summary>
-        /// The type of device used, e.g. iMEDWorks
-        /// </summary>
-        [XmlElement("device")]
-        [JsonProperty(PropertyName = "device", NullValueHandling = NullValueHandling.Ignore)]
-        [Display(Name = "device")]
-        public string Device { get; set; }
+		[XmlElement(ElementName = "subject")]
+		[JsonProperty(PropertyName = "subject", NullValueHandling = NullValueHandling.Ignore)]
+		public Collection<VcdSubjectModel> Subjects { get; set; }
 
-        /// <summary>
-        /// Blood Pressure Tests
-        /// </summary>
-        [XmlElement(ElementName = "test")]
-        [JsonProperty(PropertyName = "test", NullValueHandling = NullValueHandling.Ignore)]
-        public Collection<VcdBloodPressureTestModel> Tests { get; set; }
+		[XmlElement(ElementName = "visit")]
+		[JsonProperty(PropertyName = "visit", NullValueHandling = NullValueHandling.Ignore)]
+		public Collection<VcdVisitModel> Visits { get; set; }
 
-        /// <summary>
-        /// Notes about the blood pressure session
-        /// </summary>
-        [XmlElement(ElementName = "note")]
-        [JsonProperty(PropertyName = "note", NullValueHandling = NullValueHandling.Ignore)]
-        public Collection<VcdNoteModel> Notes { get; set; }
+		[XmlElement(ElementName = "eDiarySession")]
+		[JsonProperty(PropertyName = "eDiarySession", NullValueHandling = NullValueHandling.Ignore)]
+		public Collection<VcdEDiarySessionModel> EDiarySessions { get; set; }
 
-        /// <summary>
-        /// Serial number of the device used, e.g. iMEDWorks-26
-        /// </summary>
-        [XmlElement(ElementName = "serialNumber")]
-        [JsonProperty(PropertyName = "serialNumber", NullValueHandling = NullValueHandling.Ignore)]
-        [Display(Name = "serialNumber")]
-        public string SerialNumber { get; set; }
+		[XmlElement(ElementName = "bloodPressureSession")]
+		[JsonProperty(PropertyName = "bloodPressureSession", NullValueHandling = NullValueHandling.Ignore)]
+		public Collection<VcdBloodPressureSessionModel> BloodPressureSessions { get; set; }
 
-        /// <summary>
-        /// Hardware Version, e.g. 1.5.0
-        /// </summary>
-        [XmlElement(ElementName = "hardwareVersion")]
-        [JsonProperty(PropertyName = "hardwareVersion", NullValueHandling = NullValueHandling.Ignore)]
-        [Display(Name = "hardwareVersion")]
-        public string HardwareVersion { get; set; }
+		[XmlElement(ElementName = "fvcSession")]
+		[JsonProperty(PropertyName = "fvcSession", NullValueHandling = NullValueHandling.Ignore)]
+		public Collection<VcdFvcSessionModel> FvcSessions { get; set; }
 
-        /// <summary>
-        /// Software Version, e.g. 1.5.0
-        /// </summary>
-        [XmlElement(ElementName = "softwareVersion")]
-        [JsonProperty(PropertyName = "softwareVersion", NullValueHandling = NullValueHandling.Ignore)]
-        [Display(Name = "softwareVersion")]
-        public string SoftwareVersion { get; set; }
+		[XmlElement(ElementName = "pcfSession")]
+		[JsonProperty(PropertyName = "pcfSession", NullValueHandling = NullValueHandling.Ignore)]
+		public Collection<VcdPcfSessionModel> PcfSessions { get; set; }
 
-        /// <summary>
-        /// Software Reference, e.g. UNKNOWN
-        /// </summary>
-        [XmlElement(ElementName = "softwareReference")]
-        [JsonProperty(PropertyName = "softwareReference", NullValueHandling = NullValueHandling.Ignore)]
-        [Display(Name = "softwarReference")]
-        public string SoftwareReference { get; set; }
+		/// <summary>
+		/// Element name "overreadSession" binds to the type spelled VcdOvereadSessionModel.
+		/// </summary>
+		[XmlElement(ElementName = "overreadSession")]
+		[JsonProperty(PropertyName = "overreadSession", NullValueHandling = NullValueHandling.Ignore)]
+		public Collection<VcdOvereadSessionModel> OverreadSessions { get; set; }
 
-        /// <summary>
-        /// A name automaticaly generated by the software
-        /// </summary>
-        [XmlElement(ElementName = "sessionName")]
-        [JsonProperty(PropertyName = "sessionName", NullValueHandling = NullValueHandling.Ignore)]
-        [Display(Name = "sessionName")]
-        public string SessionName { get; set; }
-    }
+		[XmlElement(ElementName = "auditTrailEvent")]
+		[JsonProperty(PropertyName = "auditTrailEvent", NullValueHandling = NullValueHandling.Ignore)]
+		public Collection<VcdAuditTrailEventModel> AuditTrailEvents { get; set; }
+
+		[XmlElement(ElementName = "accuracySession")]
+		[JsonProperty(PropertyName = "accuracySession", NullValueHandling = NullValueHandling.Ignore)]
+		public Collection<VcdAccuracySessionModel> AccuracySessions { get; set; }
+
+		[XmlElement(ElementName = "deviceInformation")]
+		[JsonProperty(PropertyName = "deviceInformation", NullValueHandling = NullValueHandling.Ignore)]
+		public Collection<VcdDeviceModel> Devices { get; set; }
+
+		[XmlElement(ElementName = "coughSession")]
+		[JsonProperty(PropertyName = "coughSession", NullValueHandling = NullValueHandling.Ignore)]
+		public Collection<VcdCoughSessionModel> CoughSessions { get; set; }
+
+		[XmlElement(ElementName = "ecgSession")]
+		[JsonProperty(PropertyName = "ecgSession", NullValueHandling = NullValueHandling.Ignore)]
+		public Collection<VcdEcgSessionModel> EcgSessions { get; set; }
+
+		[XmlElement(ElementName = "overreadResolution")]
+		[JsonProperty(PropertyName = "overreadResolution", NullValueHandling = NullValueHandling.Ignore)]
+		public Collection<VcdOverreadResolutionModel> OverreadResolutions { get; set; }
+
+		[XmlElement(ElementName = "svcSession")]
+		[JsonProperty(PropertyName = "svcSession", NullValueHandling = NullValueHandling.Ignore)]
+		public Collection<VcdSvcSessionModel> SvcSessions { get; set; }
+
+		/// <summary>
+		/// Lower-case "ediary" here, unlike "eDiarySession"; names are case-sensitive in XML and
+		/// must match exactly.
+		/// </summary>
+		[XmlElement(ElementName = "ediaryAssessments")]
+		[JsonProperty(PropertyName = "ediaryAssessments", NullValueHandling = NullValueHandling.Ignore)]
+		public Collection<VcdEDiaryAssessmentModel> EDiaryAssessments { get; set; }
+	}
 }

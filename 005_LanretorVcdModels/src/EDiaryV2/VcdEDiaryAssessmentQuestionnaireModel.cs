@@ -17,8 +17,7 @@ namespace Lanretor.Vcd.Models.EDiaryV2
 
         public static VcdEDiaryAssessmentQuestionnaireModel Create()
         {
-            var test = new VcdEDiaryAssessmentQuestionnaireModel();
-            return test;
+            return new VcdEDiaryAssessmentQuestionnaireModel();
         }
 
 

@@ -17,8 +17,7 @@ namespace Lanretor.Vcd.Models.EDiaryV2
 
         public static VcdEDiaryAssessmentSessionModel Create()
         {
-            var testSession = new VcdEDiaryAssessmentSessionModel();
-            return testSession;
+            return new VcdEDiaryAssessmentSessionModel();
         }
 
         #endregion

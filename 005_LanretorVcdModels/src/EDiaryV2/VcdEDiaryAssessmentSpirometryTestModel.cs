@@ -16,8 +16,7 @@ namespace Lanretor.Vcd.Models.EDiaryV2
 
         public static VcdEDiaryAssessmentSpirometryTestModel Create()
         {
-            var test = new VcdEDiaryAssessmentSpirometryTestModel();
-            return test;
+            return new VcdEDiaryAssessmentSpirometryTestModel();
         }
 
 
