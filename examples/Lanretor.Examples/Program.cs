@@ -46,12 +46,12 @@ foreach (var resource in configuration.Resource)
     Console.WriteLine($"Web portal resource {resource.Type} {resource.Version} {resource.Text ?? resource.SoftwareFileName}");
 }
 
-// 005: a VCD document serialized to XML and parsed back, then wrapped for a device.
+// Lanretor.Vcd: a VCD document serialized to XML and parsed back, then wrapped for a device.
 var vcd = BaseVcdModel.Create();
 vcd.AddSubject(VcdSubjectModel.Create(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid()));
 vcd.AddError(404, "no data");
 var xml = vcd.ToXml();
 var parsed = ParseHelper.Parse<VcdModel>(xml, ContentType.Xml);
-Console.WriteLine($"005 xml of {xml.Length} characters parsed: id matches {parsed.Id == vcd.Id}, {parsed.Subjects.Count} subject, error \"{parsed.Errors[0].Message}\"");
+Console.WriteLine($"VCD xml of {xml.Length} characters parsed: id matches {parsed.Id == vcd.Id}, {parsed.Subjects.Count} subject, error \"{parsed.Errors[0].Message}\"");
 var envelope = EncryptHelper.EncryptVcd(vcd, "application/xml");
-Console.WriteLine($"005 encrypted envelope: {envelope.Content.Length} characters of content, mac {envelope.Mac}");
+Console.WriteLine($"VCD encrypted envelope: {envelope.Content.Length} characters of content, mac {envelope.Mac}");
