@@ -46,7 +46,7 @@ while (true)
     {
         break;
     }
-    if (frame.Count < 5)
+    if (frame.Count < Frame.Overhead)
     {
         continue;
     }

@@ -35,6 +35,11 @@ public enum CommandCode : byte
 public static class Frame
 {
     /// <summary>
+    /// The bytes of a frame besides its text: sender, STX, code, ETX and the Xor.
+    /// </summary>
+    public const int Overhead = 5;
+
+    /// <summary>
     /// Widths of the identification's fields: device id, software id, hardware revision, software
     /// revision and serial.
     /// </summary>
@@ -59,7 +64,7 @@ public static class Frame
 
     public static byte[] Build(ControlCharacters sender, CommandCode code, string text)
     {
-        var frame = new byte[text.Length + 5];
+        var frame = new byte[text.Length + Overhead];
         frame[0] = (byte)sender;
         frame[1] = (byte)ControlCharacters.StartText;
         frame[2] = (byte)code;
@@ -75,12 +80,12 @@ public static class Frame
     /// </summary>
     public static string Text(byte[] frame, int count, ControlCharacters sender, CommandCode code)
     {
-        if (count < 5 || frame[0] != (byte)sender || frame[1] != (byte)ControlCharacters.StartText || frame[2] != (byte)code
+        if (count < Overhead || frame[0] != (byte)sender || frame[1] != (byte)ControlCharacters.StartText || frame[2] != (byte)code
             || frame[count - 2] != (byte)ControlCharacters.EndText || frame.Xor(1, count - 1) != frame[count - 1])
         {
             return null;
         }
 
-        return Encoding.ASCII.GetString(frame, 3, count - 5);
+        return Encoding.ASCII.GetString(frame, 3, count - Overhead);
     }
 }

@@ -314,7 +314,7 @@ public sealed class VitaloJak2Device : IDevice
     private async Task<string> Read(CommandCode code)
     {
         var request = Frame.Build(ControlCharacters.Master, code, string.Empty);
-        var response = new byte[Frame.TextLength(code) + 5];
+        var response = new byte[Frame.TextLength(code) + Frame.Overhead];
 
         for (var i = 0; i < RetryAttempts; i++)
         {
